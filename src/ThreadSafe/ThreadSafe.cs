@@ -1,0 +1,720 @@
+namespace UnityThreading.ThreadSafe
+{
+	public class GUIStyle
+	{
+		protected UnityEngine.GUIStyle self;
+		
+		public GUIStyle(UnityEngine.GUIStyle self)
+		{
+			this.self = self;
+		}
+		
+		public static implicit operator UnityEngine.GUIStyle(GUIStyle value)
+		{
+			return value.self;
+		}
+		
+		public static implicit operator GUIStyle(UnityEngine.GUIStyle value)
+		{
+			return new GUIStyle( value );
+		}
+		
+			public string name
+			{
+				get { 
+		return Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.name;
+			}).
+			Wait<string>();
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.name = value;
+			}).
+			Wait();
+	}
+			}
+			public GUIStyleState normal
+			{
+				get { 
+		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.normal;
+			}).
+			Wait<UnityEngine.GUIStyleState>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.normal = (UnityEngine.GUIStyleState)value;
+			}).
+			Wait();
+	}
+			}
+			public GUIStyleState hover
+			{
+				get { 
+		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.hover;
+			}).
+			Wait<UnityEngine.GUIStyleState>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.hover = (UnityEngine.GUIStyleState)value;
+			}).
+			Wait();
+	}
+			}
+			public GUIStyleState active
+			{
+				get { 
+		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.active;
+			}).
+			Wait<UnityEngine.GUIStyleState>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.active = (UnityEngine.GUIStyleState)value;
+			}).
+			Wait();
+	}
+			}
+			public GUIStyleState onNormal
+			{
+				get { 
+		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.onNormal;
+			}).
+			Wait<UnityEngine.GUIStyleState>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.onNormal = (UnityEngine.GUIStyleState)value;
+			}).
+			Wait();
+	}
+			}
+			public GUIStyleState onHover
+			{
+				get { 
+		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.onHover;
+			}).
+			Wait<UnityEngine.GUIStyleState>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.onHover = (UnityEngine.GUIStyleState)value;
+			}).
+			Wait();
+	}
+			}
+			public GUIStyleState onActive
+			{
+				get { 
+		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.onActive;
+			}).
+			Wait<UnityEngine.GUIStyleState>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.onActive = (UnityEngine.GUIStyleState)value;
+			}).
+			Wait();
+	}
+			}
+			public GUIStyleState focused
+			{
+				get { 
+		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.focused;
+			}).
+			Wait<UnityEngine.GUIStyleState>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.focused = (UnityEngine.GUIStyleState)value;
+			}).
+			Wait();
+	}
+			}
+			public GUIStyleState onFocused
+			{
+				get { 
+		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.onFocused;
+			}).
+			Wait<UnityEngine.GUIStyleState>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.onFocused = (UnityEngine.GUIStyleState)value;
+			}).
+			Wait();
+	}
+			}
+			public RectOffset border
+			{
+				get { 
+		return (RectOffset)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.border;
+			}).
+			Wait<UnityEngine.RectOffset>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.border = (UnityEngine.RectOffset)value;
+			}).
+			Wait();
+	}
+			}
+			public RectOffset margin
+			{
+				get { 
+		return (RectOffset)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.margin;
+			}).
+			Wait<UnityEngine.RectOffset>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.margin = (UnityEngine.RectOffset)value;
+			}).
+			Wait();
+	}
+			}
+			public RectOffset padding
+			{
+				get { 
+		return (RectOffset)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.padding;
+			}).
+			Wait<UnityEngine.RectOffset>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.padding = (UnityEngine.RectOffset)value;
+			}).
+			Wait();
+	}
+			}
+			public RectOffset overflow
+			{
+				get { 
+		return (RectOffset)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.overflow;
+			}).
+			Wait<UnityEngine.RectOffset>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.overflow = (UnityEngine.RectOffset)value;
+			}).
+			Wait();
+	}
+			}
+			public Font font
+			{
+				get { 
+		return (Font)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.font;
+			}).
+			Wait<UnityEngine.Font>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.font = (UnityEngine.Font)value;
+			}).
+			Wait();
+	}
+			}
+			public UnityEngine.ImagePosition imagePosition
+			{
+				get { 
+		return (UnityEngine.ImagePosition)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.imagePosition;
+			}).
+			Wait<UnityEngine.ImagePosition>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.imagePosition = value;
+			}).
+			Wait();
+	}
+			}
+			public UnityEngine.TextAnchor alignment
+			{
+				get { 
+		return (UnityEngine.TextAnchor)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.alignment;
+			}).
+			Wait<UnityEngine.TextAnchor>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.alignment = value;
+			}).
+			Wait();
+	}
+			}
+			public bool wordWrap
+			{
+				get { 
+		return (bool)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.wordWrap;
+			}).
+			Wait<System.Boolean>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.wordWrap = value;
+			}).
+			Wait();
+	}
+			}
+			public UnityEngine.TextClipping clipping
+			{
+				get { 
+		return (UnityEngine.TextClipping)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.clipping;
+			}).
+			Wait<UnityEngine.TextClipping>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.clipping = value;
+			}).
+			Wait();
+	}
+			}
+			public UnityEngine.Vector2 contentOffset
+			{
+				get { 
+		return (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.contentOffset;
+			}).
+			Wait<UnityEngine.Vector2>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.contentOffset = value;
+			}).
+			Wait();
+	}
+			}
+			public UnityEngine.Vector2 clipOffset
+			{
+				get { 
+		return (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.clipOffset;
+			}).
+			Wait<UnityEngine.Vector2>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.clipOffset = value;
+			}).
+			Wait();
+	}
+			}
+			public float fixedWidth
+			{
+				get { 
+		return (float)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.fixedWidth;
+			}).
+			Wait<System.Single>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.fixedWidth = value;
+			}).
+			Wait();
+	}
+			}
+			public int fontSize
+			{
+				get { 
+		return (int)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.fontSize;
+			}).
+			Wait<System.Int32>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.fontSize = value;
+			}).
+			Wait();
+	}
+			}
+			public UnityEngine.FontStyle fontStyle
+			{
+				get { 
+		return (UnityEngine.FontStyle)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.fontStyle;
+			}).
+			Wait<UnityEngine.FontStyle>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.fontStyle = value;
+			}).
+			Wait();
+	}
+			}
+			public float fixedHeight
+			{
+				get { 
+		return (float)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.fixedHeight;
+			}).
+			Wait<System.Single>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.fixedHeight = value;
+			}).
+			Wait();
+	}
+			}
+			public bool stretchWidth
+			{
+				get { 
+		return (bool)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.stretchWidth;
+			}).
+			Wait<System.Boolean>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.stretchWidth = value;
+			}).
+			Wait();
+	}
+			}
+			public bool stretchHeight
+			{
+				get { 
+		return (bool)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.stretchHeight;
+			}).
+			Wait<System.Boolean>());
+	}
+				set { 
+		Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.stretchHeight = value;
+			}).
+			Wait();
+	}
+			}
+			public float lineHeight
+			{
+				get { 
+		return (float)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.lineHeight;
+			}).
+			Wait<System.Single>());
+	}
+			}
+			public static GUIStyle none
+			{
+				get { 
+		return (GUIStyle)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return UnityEngine.GUIStyle.none;
+			}).
+			Wait<UnityEngine.GUIStyle>());
+	}
+			}
+			public bool isHeightDependantOnWidth
+			{
+				get { 
+		return (bool)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				return self.isHeightDependantOnWidth;
+			}).
+			Wait<System.Boolean>());
+	}
+			}
+			public int GetCursorStringIndex(UnityEngine.Rect position, UnityEngine.GUIContent content, UnityEngine.Vector2 cursorPixelPosition)
+			{
+				int __result = (int)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				int __result0 = self.GetCursorStringIndex(position, content, cursorPixelPosition);
+				return __result0;
+			}).
+			Wait<System.Int32>());
+		
+				return __result;
+			}
+			public UnityEngine.Vector2 CalcSize(UnityEngine.GUIContent content)
+			{
+				UnityEngine.Vector2 __result = (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				UnityEngine.Vector2 __result0 = self.CalcSize(content);
+				return __result0;
+			}).
+			Wait<UnityEngine.Vector2>());
+		
+				return __result;
+			}
+			public UnityEngine.Vector2 CalcScreenSize(UnityEngine.Vector2 contentSize)
+			{
+				UnityEngine.Vector2 __result = (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				UnityEngine.Vector2 __result0 = self.CalcScreenSize(contentSize);
+				return __result0;
+			}).
+			Wait<UnityEngine.Vector2>());
+		
+				return __result;
+			}
+			public float CalcHeight(UnityEngine.GUIContent content, float width)
+			{
+				float __result = (float)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				float __result0 = self.CalcHeight(content, width);
+				return __result0;
+			}).
+			Wait<System.Single>());
+		
+				return __result;
+			}
+			public void CalcMinMaxWidth(UnityEngine.GUIContent content, out float minWidth, out float maxWidth)
+			{
+				var storage_minWidth = default(float);
+				var storage_maxWidth = default(float);
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				float minWidth_0;
+				float maxWidth_0;
+				self.CalcMinMaxWidth(content, out minWidth_0, out maxWidth_0);
+				storage_minWidth = minWidth_0;
+				storage_maxWidth = maxWidth_0;
+			}).
+			Wait();
+		
+				minWidth = storage_minWidth;
+				maxWidth = storage_maxWidth;
+			}
+			public override string ToString()
+			{
+				string __result = (string)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				string __result0 = self.ToString();
+				return __result0;
+			}).
+			Wait<System.String>());
+		
+				return __result;
+			}
+			public void Draw(UnityEngine.Rect position, bool isHover, bool isActive, bool on, bool hasKeyboardFocus)
+			{
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				self.Draw(position, isHover, isActive, on, hasKeyboardFocus);
+			}).
+			Wait();
+		
+			}
+			public void Draw(UnityEngine.Rect position, string text, bool isHover, bool isActive, bool on, bool hasKeyboardFocus)
+			{
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				self.Draw(position, text, isHover, isActive, on, hasKeyboardFocus);
+			}).
+			Wait();
+		
+			}
+			public void Draw(UnityEngine.Rect position, UnityEngine.Texture image, bool isHover, bool isActive, bool on, bool hasKeyboardFocus)
+			{
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				self.Draw(position, image, isHover, isActive, on, hasKeyboardFocus);
+			}).
+			Wait();
+		
+			}
+			public void Draw(UnityEngine.Rect position, UnityEngine.GUIContent content, bool isHover, bool isActive, bool on, bool hasKeyboardFocus)
+			{
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				self.Draw(position, content, isHover, isActive, on, hasKeyboardFocus);
+			}).
+			Wait();
+		
+			}
+			public void Draw(UnityEngine.Rect position, UnityEngine.GUIContent content, int controlID)
+			{
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				self.Draw(position, content, controlID);
+			}).
+			Wait();
+		
+			}
+			public void Draw(UnityEngine.Rect position, UnityEngine.GUIContent content, int controlID, bool on)
+			{
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				self.Draw(position, content, controlID, on);
+			}).
+			Wait();
+		
+			}
+			public void DrawCursor(UnityEngine.Rect position, UnityEngine.GUIContent content, int controlID, int Character)
+			{
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				self.DrawCursor(position, content, controlID, Character);
+			}).
+			Wait();
+		
+			}
+			public void DrawWithTextSelection(UnityEngine.Rect position, UnityEngine.GUIContent content, int controlID, int firstSelectedCharacter, int lastSelectedCharacter)
+			{
+				Dispatcher.Main.Dispatch(
+			() =>
+			{
+				self.DrawWithTextSelection(position, content, controlID, firstSelectedCharacter, lastSelectedCharacter);
+			}).
+			Wait();
+		
+			}
+			public UnityEngine.Vector2 GetCursorPixelPosition(UnityEngine.Rect position, UnityEngine.GUIContent content, int cursorStringIndex)
+			{
+				UnityEngine.Vector2 __result = (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+			() =>
+			{
+				UnityEngine.Vector2 __result0 = self.GetCursorPixelPosition(position, content, cursorStringIndex);
+				return __result0;
+			}).
+			Wait<UnityEngine.Vector2>());
+		
+				return __result;
+			}
+	}
+}

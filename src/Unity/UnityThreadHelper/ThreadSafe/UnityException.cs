@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityThreading;
+
+namespace UnityThreading.ThreadSafe
+{
+	public class UnityException
+	{
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+
+using UnityEngine;
+using UnityEngine.SocialPlatforms;
+using UnityEngine.SocialPlatforms.GameCenter;
+
+namespace UnityThreading.ThreadSafe {
+	public class GameCenterPlatform {
+		protected UnityEngine.SocialPlatforms.GameCenter.GameCenterPlatform self;
+		
+		public static void ResetAllAchievements(Action<bool> callback) {
+			Dispatcher.Main.Dispatch(() => UnityEngine.SocialPlatforms.GameCenter.GameCenterPlatform.ResetAllAchievements(callback)).Wait();
+		}
+		public static void ShowDefaultAchievementCompletionBanner(bool value) {
+			Dispatcher.Main.Dispatch(() => UnityEngine.SocialPlatforms.GameCenter.GameCenterPlatform.ShowDefaultAchievementCompletionBanner(value)).Wait();
+		}
+		
+		public GameCenterPlatform(UnityEngine.SocialPlatforms.GameCenter.GameCenterPlatform self) {
+			this.self = self;
+		}
+		
+		public static implicit operator UnityEngine.SocialPlatforms.GameCenter.GameCenterPlatform(GameCenterPlatform value) {
+			return value.self;
+		}
+		
+		public static implicit operator GameCenterPlatform(UnityEngine.SocialPlatforms.GameCenter.GameCenterPlatform value) {
+			return new GameCenterPlatform(value);
+		}
+
+		//Property Access Methods	
+		public ILocalUser localUser {
+			get {
+				return Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.ILocalUser>(() => ((UnityEngine.SocialPlatforms.Local)self).localUser).Wait<UnityEngine.SocialPlatforms.ILocalUser>();			
+			}
+		}
+		
+		//Method Calls
+		public void LoadUsers(string[] userIDs, Action<IUserProfile[]> callback) {
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).LoadUsers(userIDs, callback)).Wait();
+		}
+		public void ReportProgress(string id, double progress, Action<bool> callback) {
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).ReportProgress(id, progress, callback)).Wait();
+		}
+		public void LoadAchievementDescriptions(Action<IAchievementDescription[]> callback) {
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).LoadAchievementDescriptions(callback)).Wait();
+		}
+		public void LoadAchievements(Action<IAchievement[]> callback) {
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).LoadAchievements(callback)).Wait();
+		}
+		public void ReportScore(long score, string board, Action<bool> callback) {
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).ReportScore(score, board, callback)).Wait();
+		}
+		public void LoadScores(string leaderboardID, Action<IScore[]> callback) {
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).LoadScores(leaderboardID, callback)).Wait();
+		}
+		public void ShowAchievementsUI() {
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).ShowAchievementsUI()).Wait();
+		}
+		public void ShowLeaderboardUI() {
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).ShowLeaderboardUI()).Wait();
+		}
+		public ILeaderboard CreateLeaderboard() {
+			UnityEngine.SocialPlatforms.ILeaderboard l = Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.ILeaderboard>(() => ((UnityEngine.SocialPlatforms.Local)self).CreateLeaderboard()).Wait<UnityEngine.SocialPlatforms.ILeaderboard>();
+			return l;
+		}
+		public IAchievement CreateAchievement() {
+			UnityEngine.SocialPlatforms.IAchievement a = Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.IAchievement>(() => ((UnityEngine.SocialPlatforms.Local)self).CreateAchievement()).Wait<UnityEngine.SocialPlatforms.IAchievement>();
+			return a;
+		}
+	}
+}
