@@ -229,12 +229,12 @@ namespace UnityThreading.ThreadSafe
 			return result;
 		}
 
-		public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask)
+		public static UnityEngine.Collider[] OverlapSphere(Vector3 position, float radius, int layerMask)
 		{
 			return Dispatcher.Main.Dispatch(() => UnityEngine.Physics.OverlapSphere(position, radius, layerMask)).Wait();
 		}
 
-		public static Collider[] OverlapSphere(Vector3 position, float radius)
+		public static UnityEngine.Collider[] OverlapSphere(Vector3 position, float radius)
 		{
 			return Dispatcher.Main.Dispatch(() => UnityEngine.Physics.OverlapSphere(position, radius)).Wait();
 		}

@@ -1,3 +1,4 @@
+using UnityEngine;
 namespace UnityThreading.ThreadSafe
 {
     public class TextEditor

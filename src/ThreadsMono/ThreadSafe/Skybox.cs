@@ -334,7 +334,7 @@ namespace UnityThreading.ThreadSafe
             return (Component)result;
         }
 
-        public T GetComponent<T>() where T : Component
+        public T GetComponent<T>() where T : UnityEngine.Component
         {
             var result =  Dispatcher.Main.Dispatch<T>(() =>
             {
@@ -364,7 +364,7 @@ namespace UnityThreading.ThreadSafe
             return (Component)result;
         }
 
-        public T GetComponentInChildren<T>() where T : Component
+        public T GetComponentInChildren<T>() where T : UnityEngine.Component
         {
             var result =  Dispatcher.Main.Dispatch<T>(() =>
             {
@@ -374,27 +374,27 @@ namespace UnityThreading.ThreadSafe
             return result;
         }
 
-        public Component[] GetComponentsInChildren(Type t)
+        public UnityEngine.Component[] GetComponentsInChildren(Type t)
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
                 var _result = self.GetComponentsInChildren(t);
                 return _result;
-            }).Wait<Component[]>();
+            }).Wait<UnityEngine.Component[]>();
             return result;
         }
 
-        public Component[] GetComponentsInChildren(Type t, bool includeInactive)
+        public UnityEngine.Component[] GetComponentsInChildren(Type t, bool includeInactive)
         {
             var result =  Dispatcher.Main.Dispatch(() =>
             {
                 var _result = self.GetComponentsInChildren(t, includeInactive);
                 return _result;
-            }).Wait<Component[]>();
+            }).Wait<UnityEngine.Component[]>();
             return result;
         }
 
-        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component
+        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : UnityEngine.Component
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
@@ -404,7 +404,7 @@ namespace UnityThreading.ThreadSafe
             return result;
         }
 
-        public T[] GetComponentsInChildren<T>() where T : Component
+        public T[] GetComponentsInChildren<T>() where T : UnityEngine.Component
         {
             var result =  Dispatcher.Main.Dispatch(() =>
             {
@@ -414,17 +414,17 @@ namespace UnityThreading.ThreadSafe
             return result;
         }
 
-        public Component[] GetComponents(Type type)
+        public UnityEngine.Component[] GetComponents(Type type)
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
                 var _result = self.GetComponents(type);
                 return _result;
-            }).Wait<Component[]>();
+            }).Wait<UnityEngine.Component[]>();
             return result;
         }
 
-        public T[] GetComponents<T>() where T : Component
+        public T[] GetComponents<T>() where T : UnityEngine.Component
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {

@@ -1,4 +1,5 @@
 using UnityThreading;
+using UnityEngine;
 
 namespace UnityThreading.ThreadSafe
 {
