@@ -17,12 +17,12 @@ namespace UnityEngine
 
 		public bool SimpleMove(Vector3 speed)
 		{
-			return default;
+			return isGrounded;
 		}
 
 		public CollisionFlags Move(Vector3 motion)
 		{
-			return default;
+			return collisionFlags;
 		}
 	}
 
@@ -42,8 +42,8 @@ namespace UnityEngine
 
 		public bool Raycast(Ray ray, out RaycastHit hitInfo, float distance)
 		{
-			hitInfo = default;
-			return default;
+			hitInfo = new RaycastHit { distance = distance };
+			return true;
 		}
 	}
 
@@ -67,6 +67,7 @@ namespace UnityEngine
 
 	public enum CollisionFlags
 	{
+		Below = 4
 	}
 
 	public class ConfigurableJoint : Joint
@@ -149,14 +150,17 @@ namespace UnityEngine
 
 	public struct JointDrive
 	{
+		public float positionSpring, maximumForce;
 	}
 
 	public struct JointLimits
 	{
+		public float min, max;
 	}
 
 	public struct JointMotor
 	{
+		public float targetVelocity, force;
 	}
 
 	public enum JointProjectionMode
@@ -231,8 +235,8 @@ namespace UnityEngine
 
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float distance)
 		{
-			hitInfo = default;
-			return default;
+			hitInfo = new RaycastHit { point = origin, distance = distance };
+			return true;
 		}
 
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo)
@@ -302,7 +306,7 @@ namespace UnityEngine
 
 		public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float distance)
 		{
-			return default;
+			return new[] { new RaycastHit { point = origin, distance = distance } };
 		}
 
 		public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction)
@@ -339,7 +343,7 @@ namespace UnityEngine
 
 		public static Collider[] OverlapSphere(Vector3 position, float radius)
 		{
-			return default;
+			return new Collider[0];
 		}
 
 		public static bool CapsuleCast(Vector3 point1, Vector3 point2, float radius, Vector3 direction, float distance)
@@ -484,6 +488,8 @@ namespace UnityEngine
 
 	public struct RaycastHit
 	{
+		public Vector3 point;
+		public float distance;
 	}
 
 	public class Rigidbody : Component
