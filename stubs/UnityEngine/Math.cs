@@ -34,6 +34,7 @@ namespace UnityEngine
 
 	public struct Color
 	{
+		public float r, g, b, a;
 	}
 
 	public struct Rect

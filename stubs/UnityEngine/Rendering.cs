@@ -1,4 +1,6 @@
 // A plain stand-in for the Unity engine API, not the engine: renderers, lighting, textures, particles and animation.
+using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -61,15 +63,18 @@ namespace UnityEngine
 
 	public class Cubemap : Texture
 	{
+		readonly Dictionary<CubemapFace, Color[]> pixels = new Dictionary<CubemapFace, Color[]>();
+
 		public TextureFormat format { get; set; }
 
 		public void SetPixel(CubemapFace face, int x, int y, Color color)
 		{
+			pixels[face][y * width + x] = color;
 		}
 
 		public Color GetPixel(CubemapFace face, int x, int y)
 		{
-			return default;
+			return pixels[face][y * width + x];
 		}
 
 		public Color[] GetPixels(CubemapFace face, int miplevel)
@@ -79,7 +84,7 @@ namespace UnityEngine
 
 		public Color[] GetPixels(CubemapFace face)
 		{
-			return default;
+			return pixels[face];
 		}
 
 		public void SetPixels(Color[] colors, CubemapFace face, int miplevel)
@@ -88,6 +93,7 @@ namespace UnityEngine
 
 		public void SetPixels(Color[] colors, CubemapFace face)
 		{
+			pixels[face] = colors;
 		}
 
 		public void Apply(bool updateMipmaps)
@@ -121,9 +127,14 @@ namespace UnityEngine
 	public class LineRenderer : Renderer
 	{
 		public bool useWorldSpace { get; set; }
+		public float startWidth { get; set; }
+		public float endWidth { get; set; }
+		public Vector3[] positions { get; set; }
 
 		public void SetWidth(float start, float end)
 		{
+			startWidth = start;
+			endWidth = end;
 		}
 
 		public void SetColors(Color start, Color end)
@@ -132,10 +143,12 @@ namespace UnityEngine
 
 		public void SetVertexCount(int count)
 		{
+			positions = new Vector3[count];
 		}
 
 		public void SetPosition(int index, Vector3 position)
 		{
+			positions[index] = position;
 		}
 
 		public void Render(int material)
@@ -176,7 +189,10 @@ namespace UnityEngine
 	{
 		public struct Particle
 		{
+			public float size;
 		}
+
+		Particle[] particles = new Particle[0];
 
 		public float startDelay { get; set; }
 		public bool isPlaying { get; set; }
@@ -197,11 +213,15 @@ namespace UnityEngine
 
 		public void SetParticles(ParticleSystem.Particle[] particles, int size)
 		{
+			this.particles = particles[..size];
+			particleCount = size;
 		}
 
 		public int GetParticles(ParticleSystem.Particle[] particles)
 		{
-			return default;
+			var count = System.Math.Min(this.particles.Length, particles.Length);
+			System.Array.Copy(this.particles, particles, count);
+			return count;
 		}
 
 		public void Simulate(float t)
@@ -214,6 +234,7 @@ namespace UnityEngine
 
 		public void Play()
 		{
+			isPlaying = true;
 		}
 
 		public void Play(bool withChildren)
@@ -222,6 +243,7 @@ namespace UnityEngine
 
 		public void Stop()
 		{
+			isPlaying = false;
 		}
 
 		public void Stop(bool withChildren)
@@ -256,6 +278,7 @@ namespace UnityEngine
 
 		public void Emit(int count)
 		{
+			particleCount += count;
 		}
 	}
 
@@ -308,10 +331,13 @@ namespace UnityEngine
 	{
 		public static void Combine(GameObject staticBatchRoot)
 		{
+			Combine(new[] { staticBatchRoot }, staticBatchRoot);
 		}
 
 		public static void Combine(GameObject[] gos, GameObject staticBatchRoot)
 		{
+			foreach (var renderer in gos.SelectMany(go => go.components.OfType<Renderer>()))
+				renderer.isPartOfStaticBatch = true;
 		}
 	}
 
