@@ -27,20 +27,22 @@ namespace UnityEngine
 
 		public static float[] GetOutputData(int numSamples, int channel)
 		{
-			return default;
+			return new float[numSamples];
 		}
 
 		public static void GetOutputData(float[] samples, int channel)
 		{
+			System.Array.Fill(samples, channel);
 		}
 
 		public static float[] GetSpectrumData(int numSamples, int channel, FFTWindow window)
 		{
-			return default;
+			return new float[numSamples];
 		}
 
 		public static void GetSpectrumData(float[] samples, int channel, FFTWindow window)
 		{
+			System.Array.Fill(samples, channel);
 		}
 	}
 

@@ -6,7 +6,12 @@ namespace UnityEngine
 {
 	public class ContextMenu : System.Attribute
 	{
-		public string menuItem { get; set; }
+		public ContextMenu(string itemName)
+		{
+			menuItem = itemName;
+		}
+
+		public string menuItem { get; }
 	}
 
 	public class Event
@@ -23,6 +28,7 @@ namespace UnityEngine
 
 	public class GUIContent
 	{
+		public string text { get; set; }
 	}
 
 	public class GUIElement : Behaviour
@@ -61,12 +67,12 @@ namespace UnityEngine
 
 		public GUIStyle GetStyle(string styleName)
 		{
-			return default;
+			return FindStyle(styleName);
 		}
 
 		public GUIStyle FindStyle(string styleName)
 		{
-			return default;
+			return Array.Find(customStyles, style => style.name == styleName);
 		}
 
 		public IEnumerator GetEnumerator()
@@ -315,6 +321,7 @@ namespace UnityEngine
 
 		public void Insert(char c)
 		{
+			content.text = content.text.Insert(pos, c.ToString());
 		}
 
 		public void MoveSelectionToAltCursor()
