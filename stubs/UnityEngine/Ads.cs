@@ -21,10 +21,12 @@ namespace UnityEngine
 
 		public void Show()
 		{
+			visible = true;
 		}
 
 		public void Hide()
 		{
+			visible = false;
 		}
 
 		public void CancelAction()
@@ -45,6 +47,7 @@ namespace UnityEngine
 
 	public enum ADErrorCode
 	{
+		Unknown, ServerFailure, LoadingThrottled, InventoryUnavailable
 	}
 
 	public class ADInterstitialAd
@@ -60,7 +63,7 @@ namespace UnityEngine
 
 		public bool Present()
 		{
-			return default;
+			return loaded;
 		}
 	}
 

@@ -38,6 +38,7 @@ namespace UnityEngine
 
 	public struct Rect
 	{
+		public float x, y, width, height;
 	}
 
 	public struct Matrix4x4

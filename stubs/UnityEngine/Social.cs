@@ -1,54 +1,68 @@
 // A plain stand-in for the Unity engine API, not the engine: social platform and Game Center.
 using System;
+using System.Collections.Generic;
 using UnityEngine.SocialPlatforms;
+using UnityEngine.SocialPlatforms.Impl;
 
 namespace UnityEngine
 {
 	public static class Social
 	{
 		public static ISocialPlatform Active { get; set; }
-		public static ILocalUser localUser { get; set; }
+
+		public static ILocalUser localUser
+		{
+			get { return Active.localUser; }
+		}
 
 		public static void LoadUsers(string[] userIDs, Action<IUserProfile[]> callback)
 		{
+			Active.LoadUsers(userIDs, callback);
 		}
 
 		public static void ReportProgress(string achievementID, double progress, Action<bool> callback)
 		{
+			Active.ReportProgress(achievementID, progress, callback);
 		}
 
 		public static void LoadAchievementDescriptions(Action<IAchievementDescription[]> callback)
 		{
+			Active.LoadAchievementDescriptions(callback);
 		}
 
 		public static void LoadAchievements(Action<IAchievement[]> callback)
 		{
+			Active.LoadAchievements(callback);
 		}
 
 		public static void ReportScore(long score, string board, Action<bool> callback)
 		{
+			Active.ReportScore(score, board, callback);
 		}
 
 		public static void LoadScores(string leaderboardID, Action<IScore[]> callback)
 		{
+			Active.LoadScores(leaderboardID, callback);
 		}
 
 		public static ILeaderboard CreateLeaderboard()
 		{
-			return default;
+			return Active.CreateLeaderboard();
 		}
 
 		public static IAchievement CreateAchievement()
 		{
-			return default;
+			return Active.CreateAchievement();
 		}
 
 		public static void ShowAchievementsUI()
 		{
+			Active.ShowAchievementsUI();
 		}
 
 		public static void ShowLeaderboardUI()
 		{
+			Active.ShowLeaderboardUI();
 		}
 	}
 }
@@ -73,18 +87,33 @@ namespace UnityEngine.SocialPlatforms
 
 	public interface IScore
 	{
+		string leaderboardID { get; }
+		long value { get; }
 	}
 
 	public interface ISocialPlatform
 	{
+		ILocalUser localUser { get; }
+		void LoadUsers(string[] userIDs, Action<IUserProfile[]> callback);
+		void ReportProgress(string achievementID, double progress, Action<bool> callback);
+		void LoadAchievementDescriptions(Action<IAchievementDescription[]> callback);
+		void LoadAchievements(Action<IAchievement[]> callback);
+		void ReportScore(long score, string board, Action<bool> callback);
+		void LoadScores(string leaderboardID, Action<IScore[]> callback);
+		ILeaderboard CreateLeaderboard();
+		IAchievement CreateAchievement();
+		void ShowAchievementsUI();
+		void ShowLeaderboardUI();
 	}
 
 	public interface IUserProfile
 	{
 	}
 
-	public class Local
+	public class Local : ISocialPlatform
 	{
+		private readonly List<IScore> scores = new List<IScore>();
+
 		public SocialPlatforms.ILocalUser localUser { get; set; }
 
 		public void LoadUsers(string[] userIDs, System.Action<SocialPlatforms.IUserProfile[]> callback)
@@ -105,10 +134,13 @@ namespace UnityEngine.SocialPlatforms
 
 		public void ReportScore(long score, string board, System.Action<bool> callback)
 		{
+			scores.Add(new Score { leaderboardID = board, value = score });
+			callback(true);
 		}
 
 		public void LoadScores(string leaderboardID, System.Action<SocialPlatforms.IScore[]> callback)
 		{
+			callback(scores.FindAll(score => score.leaderboardID == leaderboardID).ToArray());
 		}
 
 		public void ShowAchievementsUI()
@@ -121,12 +153,12 @@ namespace UnityEngine.SocialPlatforms
 
 		public SocialPlatforms.ILeaderboard CreateLeaderboard()
 		{
-			return default;
+			return new Leaderboard();
 		}
 
 		public SocialPlatforms.IAchievement CreateAchievement()
 		{
-			return default;
+			return new Achievement();
 		}
 	}
 
@@ -151,6 +183,20 @@ namespace UnityEngine.SocialPlatforms.GameCenter
 
 namespace UnityEngine.SocialPlatforms.Impl
 {
+	public class Achievement : IAchievement
+	{
+	}
+
+	public class Leaderboard : ILeaderboard
+	{
+	}
+
+	public class Score : IScore
+	{
+		public string leaderboardID { get; set; }
+		public long value { get; set; }
+	}
+
 	public class AchievementDescription
 	{
 		public string id { get; set; }
@@ -163,22 +209,19 @@ namespace UnityEngine.SocialPlatforms.Impl
 
 		public void SetImage(Texture2D image)
 		{
+			this.image = image;
 		}
 	}
 
-	public class LocalUser
+	public class LocalUser : UserProfile, ILocalUser
 	{
 		public IUserProfile[] friends { get; set; }
 		public bool authenticated { get; set; }
 		public bool underage { get; set; }
-		public string userName { get; set; }
-		public string id { get; set; }
-		public bool isFriend { get; set; }
-		public UserState state { get; set; }
-		public Texture2D image { get; set; }
 
 		public void Authenticate(Action<bool> callback)
 		{
+			callback(authenticated);
 		}
 
 		public void LoadFriends(Action<bool> callback)
@@ -187,34 +230,17 @@ namespace UnityEngine.SocialPlatforms.Impl
 
 		public void SetFriends(IUserProfile[] friends)
 		{
+			this.friends = friends;
 		}
 
 		public void SetAuthenticated(bool value)
 		{
+			authenticated = value;
 		}
 
 		public void SetUnderage(bool value)
 		{
-		}
-
-		public void SetUserName(string name)
-		{
-		}
-
-		public void SetUserID(string id)
-		{
-		}
-
-		public void SetImage(Texture2D image)
-		{
-		}
-
-		public void SetIsFriend(bool value)
-		{
-		}
-
-		public void SetState(UserState state)
-		{
+			underage = value;
 		}
 	}
 
@@ -228,22 +254,27 @@ namespace UnityEngine.SocialPlatforms.Impl
 
 		public void SetUserName(string name)
 		{
+			userName = name;
 		}
 
 		public void SetUserID(string id)
 		{
+			this.id = id;
 		}
 
 		public void SetImage(Texture2D image)
 		{
+			this.image = image;
 		}
 
 		public void SetIsFriend(bool value)
 		{
+			isFriend = value;
 		}
 
 		public void SetState(SocialPlatforms.UserState state)
 		{
+			this.state = state;
 		}
 	}
 }
