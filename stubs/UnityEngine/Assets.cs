@@ -6,6 +6,7 @@ namespace UnityEngine
 	public class AssetBundle : Object
 	{
 		public Object mainAsset { get; set; }
+		public Object[] assets { get; set; } = Array.Empty<Object>();
 
 		public static AssetBundleCreateRequest CreateFromMemory(byte[] binary)
 		{
@@ -19,32 +20,32 @@ namespace UnityEngine
 
 		public bool Contains(string name)
 		{
-			return default;
+			return Load(name) != null;
 		}
 
 		public Object Load(string name)
 		{
-			return default;
+			return Load(name, typeof(Object));
 		}
 
 		public Object Load(string name, System.Type type)
 		{
-			return default;
+			return Array.Find(assets, asset => asset.name == name && type.IsInstanceOfType(asset));
 		}
 
 		public AssetBundleRequest LoadAsync(string name, System.Type type)
 		{
-			return default;
+			return new AssetBundleRequest { asset = Load(name, type), isDone = true, progress = 1 };
 		}
 
 		public Object[] LoadAll(System.Type type)
 		{
-			return default;
+			return Array.FindAll(assets, type.IsInstanceOfType);
 		}
 
 		public Object[] LoadAll()
 		{
-			return default;
+			return assets;
 		}
 
 		public void Unload(bool unloadAllLoadedObjects)

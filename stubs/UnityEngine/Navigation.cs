@@ -1,13 +1,16 @@
 // A plain stand-in for the Unity engine API, not the engine: navigation mesh and agents.
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
 	public class NavMesh : Object
 	{
+		static readonly Dictionary<int, float> layerCosts = new Dictionary<int, float>();
+
 		public static bool Raycast(Vector3 sourcePosition, Vector3 targetPosition, out NavMeshHit hit, int passableMask)
 		{
-			hit = default;
-			return default;
+			hit = new NavMeshHit { position = targetPosition, mask = passableMask };
+			return true;
 		}
 
 		public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int passableMask, NavMeshPath path)
@@ -17,23 +20,24 @@ namespace UnityEngine
 
 		public static bool FindClosestEdge(Vector3 sourcePosition, out NavMeshHit hit, int passableMask)
 		{
-			hit = default;
-			return default;
+			hit = new NavMeshHit { position = sourcePosition, mask = passableMask };
+			return true;
 		}
 
 		public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int allowedMask)
 		{
-			hit = default;
-			return default;
+			hit = new NavMeshHit { position = sourcePosition, distance = maxDistance, mask = allowedMask };
+			return true;
 		}
 
 		public static void SetLayerCost(int layer, float cost)
 		{
+			layerCosts[layer] = cost;
 		}
 
 		public static float GetLayerCost(int layer)
 		{
-			return default;
+			return layerCosts.GetValueOrDefault(layer);
 		}
 
 		public static int GetNavMeshLayerFromName(string layerName)
@@ -74,7 +78,8 @@ namespace UnityEngine
 
 		public bool SetDestination(Vector3 target)
 		{
-			return default;
+			destination = target;
+			return true;
 		}
 
 		public void ActivateCurrentOffMeshLink(bool activated)
@@ -145,6 +150,9 @@ namespace UnityEngine
 
 	public struct NavMeshHit
 	{
+		public Vector3 position;
+		public float distance;
+		public int mask;
 	}
 
 	public class NavMeshPath

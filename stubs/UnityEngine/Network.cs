@@ -6,55 +6,77 @@ namespace UnityEngine
 {
 	public class BitStream
 	{
+		readonly Queue<object> values = new Queue<object>();
+
 		public bool isReading { get; set; }
 		public bool isWriting { get; set; }
 
+		void SerializeValue<T>(ref T value)
+		{
+			if (isWriting)
+				values.Enqueue(value);
+			else if (isReading)
+				value = (T)values.Dequeue();
+		}
+
 		public void Serialize(ref bool value)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref char value)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref short value)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref int value)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref float value)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref float value, float maxDelta)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref Quaternion value)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref Quaternion value, float maxDelta)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref Vector3 value)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref Vector3 value, float maxDelta)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref NetworkPlayer value)
 		{
+			SerializeValue(ref value);
 		}
 
 		public void Serialize(ref NetworkViewID viewID)
 		{
+			SerializeValue(ref viewID);
 		}
 	}
 
@@ -74,6 +96,9 @@ namespace UnityEngine
 		public int group { get; set; }
 		public bool isMine { get; set; }
 		public NetworkPlayer owner { get; set; }
+		public string rpcName { get; set; }
+		public RPCMode rpcMode { get; set; }
+		public object[] rpcArgs { get; set; }
 
 		public static NetworkView Find(NetworkViewID viewID)
 		{
@@ -82,6 +107,9 @@ namespace UnityEngine
 
 		public void RPC(string name, RPCMode mode, object[] args)
 		{
+			rpcName = name;
+			rpcMode = mode;
+			rpcArgs = args;
 		}
 
 		public void RPC(string name, NetworkPlayer target, object[] args)

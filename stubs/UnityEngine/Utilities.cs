@@ -11,7 +11,7 @@ namespace UnityEngine
 	{
 		public static Type GetType(string typeName, string assemblyName)
 		{
-			return default;
+			return Type.GetType(typeName + ", " + assemblyName);
 		}
 	}
 }
@@ -20,17 +20,24 @@ namespace UnityEngine.Flash
 {
 	public static class ActionScript
 	{
+		public static string package { get; set; }
+		public static string formatString { get; set; }
+		public static object[] arguments { get; set; }
+
 		public static void Import(string package)
 		{
+			ActionScript.package = package;
 		}
 
 		public static void Statement(string formatString, params object[] arguments)
 		{
+			ActionScript.formatString = formatString;
+			ActionScript.arguments = arguments;
 		}
 
 		public static T Expression<T>(string formatString, params object[] arguments)
 		{
-			return default;
+			return (T)Convert.ChangeType(string.Format(formatString, arguments), typeof(T));
 		}
 	}
 }
@@ -39,16 +46,21 @@ namespace UnityEngineInternal
 {
 	public static class Reproduction
 	{
+		public static int screenshotCount { get; set; }
+
 		public static void CaptureScreenshot()
 		{
+			screenshotCount++;
 		}
 	}
 
 	public class TypeInferenceRuleAttribute : System.Attribute
 	{
+		public string rule { get; set; }
+
 		public override string ToString()
 		{
-			return default;
+			return rule;
 		}
 	}
 }
