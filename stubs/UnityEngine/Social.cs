@@ -8,7 +8,7 @@ namespace UnityEngine
 {
 	public static class Social
 	{
-		public static ISocialPlatform Active { get; set; }
+		public static ISocialPlatform Active { get; set; } = new Local();
 
 		public static ILocalUser localUser
 		{
