@@ -14,15 +14,15 @@ namespace UnityThreading
 
 		public TaskBase Dispatch(Action action)
 		{
-			return Dispatch(new TaskBase(action));
+			return Run(new TaskBase(action));
 		}
 
 		public Task<T> Dispatch<T>(Func<T> function)
 		{
-			return Dispatch(new Task<T>(function));
+			return Run(new Task<T>(function));
 		}
 
-		private TTask Dispatch<TTask>(TTask task) where TTask : TaskBase
+		private TTask Run<TTask>(TTask task) where TTask : TaskBase
 		{
 			if (Thread.CurrentThread == thread)
 				task.Run();

@@ -47,7 +47,7 @@ namespace UnityEngine
 
 	public enum ADErrorCode
 	{
-		Unknown, ServerFailure, LoadingThrottled, InventoryUnavailable
+		Unknown, InventoryUnavailable
 	}
 
 	public class ADInterstitialAd

@@ -40,7 +40,7 @@ namespace UnityEngine
 
 	public enum LocationServiceStatus
 	{
-		Stopped, Initializing, Running, Failed
+		Stopped, Running, Failed
 	}
 
 	public static class SleepTimeout
@@ -120,7 +120,7 @@ namespace UnityEngine
 
 	public enum iPhoneGeneration
 	{
-		Unknown, iPhone, iPhone3G, iPhone3GS
+		Unknown, iPhone3GS
 	}
 
 	// the older name of TouchScreenKeyboard: the same keyboard and statics
