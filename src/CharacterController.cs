@@ -565,7 +565,7 @@ namespace UnityThreading.ThreadSafe {
 		{
 			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
 			{ 
-				var returnValue = self.Equals(o);
+				var returnValue = self.Equals(o is CharacterController other ? other.self : o);
 				return returnValue;
 			}).Wait()
 			;

@@ -185,7 +185,7 @@ namespace UnityThreading.ThreadSafe
 /// </param>
 		public override bool Equals(object o)
 		{
-			return Dispatcher.Main.Dispatch(() => { var result = ((object)self).Equals(o); return result; }).Wait<bool>();
+			return Dispatcher.Main.Dispatch(() => { var result = ((object)self).Equals(o is Texture other ? other.self : o); return result; }).Wait<bool>();
 		}
 
 /// <summary>

@@ -126,7 +126,7 @@ namespace UnityThreading.ThreadSafe
 		#region methods
 		public override bool Equals(System.Object o) {
 			bool result = Dispatcher.Main.Dispatch(() => {
-				bool __result = self.Equals(o);
+				bool __result = self.Equals(o is NavMesh other ? other.self : o);
 				return __result;
 			}).Wait<bool>();
 			return result;

@@ -395,7 +395,7 @@ namespace UnityThreading.ThreadSafe
 	
 		public override bool Equals(System.Object o) {
 			bool result = Dispatcher.Main.Dispatch(() => {
-				bool __result = self.Equals(o);
+				bool __result = self.Equals(o is OcclusionArea other ? other.self : o);
 				return __result;
 			}).Wait<bool>();
 			return result;

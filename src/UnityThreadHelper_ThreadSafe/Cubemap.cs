@@ -262,7 +262,7 @@ namespace UnityThreading.ThreadSafe
 		public override bool Equals(object o)
 		{
 			var result = Dispatcher.Main.Dispatch<bool>(()  => {
-				var result2 = this.self.Equals(o);
+				var result2 = this.self.Equals(o is Cubemap other ? other.self : o);
 				return result2;
 			}).Wait<bool>();
 			return result;

@@ -334,7 +334,7 @@ namespace UnityThreading.ThreadSafe
 		
 		public override bool Equals(object o) {
 			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.Equals(o);
+				var __tmp__result = self.Equals(o is ClothRenderer other ? other.self : o);
 				return __tmp__result;
 			}).Wait<bool>();
 			return _tmp_result;

@@ -169,8 +169,67 @@ namespace UnityEngine.SocialPlatforms
 
 namespace UnityEngine.SocialPlatforms.GameCenter
 {
-	public class GameCenterPlatform : Local
+	public class GameCenterPlatform : ISocialPlatform
 	{
+		// Game Center is not here: the platform answers as the local one does.
+		private readonly Local local = new Local();
+
+		public ILocalUser localUser
+		{
+			get { return local.localUser; }
+			set { local.localUser = value; }
+		}
+
+		public void LoadUsers(string[] userIDs, Action<IUserProfile[]> callback)
+		{
+			local.LoadUsers(userIDs, callback);
+		}
+
+		public void ReportProgress(string id, double progress, Action<bool> callback)
+		{
+			local.ReportProgress(id, progress, callback);
+		}
+
+		public void LoadAchievementDescriptions(Action<IAchievementDescription[]> callback)
+		{
+			local.LoadAchievementDescriptions(callback);
+		}
+
+		public void LoadAchievements(Action<IAchievement[]> callback)
+		{
+			local.LoadAchievements(callback);
+		}
+
+		public void ReportScore(long score, string board, Action<bool> callback)
+		{
+			local.ReportScore(score, board, callback);
+		}
+
+		public void LoadScores(string leaderboardID, Action<IScore[]> callback)
+		{
+			local.LoadScores(leaderboardID, callback);
+		}
+
+		public ILeaderboard CreateLeaderboard()
+		{
+			return local.CreateLeaderboard();
+		}
+
+		public IAchievement CreateAchievement()
+		{
+			return local.CreateAchievement();
+		}
+
+		public void ShowAchievementsUI()
+		{
+			local.ShowAchievementsUI();
+		}
+
+		public void ShowLeaderboardUI()
+		{
+			local.ShowLeaderboardUI();
+		}
+
 		public static void ResetAllAchievements(Action<bool> callback)
 		{
 		}

@@ -83,9 +83,12 @@ namespace UnityThreading.Tests
 			UnityEngine.GUIStyleState normal = null;
 			string name = null, text = null;
 			int fontSize = 0;
+			bool equalsItself = false, equalsAnotherWrapper = false;
 			MainThread.Run(() =>
 			{
 				ThreadSafe.GUISkin skin = engineSkin;
+				equalsItself = skin.Equals(skin);
+				equalsAnotherWrapper = skin.Equals(new ThreadSafe.GUISkin(engineSkin));
 				ThreadSafe.GUIStyle style = skin.button;
 				style.name = "big button";
 				style.fontSize = 24;
@@ -100,6 +103,8 @@ namespace UnityThreading.Tests
 				guiText.text = "Score: 10";
 				text = guiText.text;
 			});
+			Assert.True(equalsItself);
+			Assert.True(equalsAnotherWrapper);
 			Assert.Same(engineSkin.button, button);
 			Assert.Equal("big button", name);
 			Assert.Equal(24, fontSize);

@@ -226,7 +226,7 @@ namespace UnityThreading.Tests
 		}
 
 		[Fact]
-		public void GameCenterPlatformsMembersGoThroughItsCastToLocal()
+		public void GameCenterPlatformsMembersGoThroughItsSocialPlatformInterface()
 		{
 			var engineUser = new LocalUser();
 			var engineCenter = new UnityEngine.SocialPlatforms.GameCenter.GameCenterPlatform { localUser = engineUser };

@@ -21,9 +21,13 @@ namespace UnityThreading.Tests
 			string text = null;
 			byte[] bytes = null;
 			bool done = false;
+			NetworkView missing = null;
+			UnityEngine.NetworkView missingView = engineView;
 			MainThread.Run(() =>
 			{
 				NetworkView view = engineView;
+				missing = NetworkView.Find(new UnityEngine.NetworkViewID());
+				missingView = missing;
 				view.group = 3;
 				view.stateSynchronization = (UnityEngine.NetworkStateSynchronization)2;
 				view.observed = new ThreadSafe.Component(engineTransform);
@@ -36,6 +40,8 @@ namespace UnityThreading.Tests
 				bytes = www.bytes;
 				done = www.isDone;
 			});
+			Assert.Null(missing);
+			Assert.Null(missingView);
 			Assert.Equal(3, group);
 			Assert.Equal(3, engineView.group);
 			Assert.Equal((UnityEngine.NetworkStateSynchronization)2, sync);

@@ -17,9 +17,12 @@ namespace UnityThreading.Tests
 			int lightmapIndex = 0;
 			Vector3 center = default, size = default;
 			ThreadSafe.GameObject owner = null;
+			bool equalsItself = false, equalsAnotherWrapper = false;
 			MainThread.Run(() =>
 			{
 				ThreadSafe.MeshRenderer renderer = engineRenderer;
+				equalsItself = renderer.Equals(renderer);
+				equalsAnotherWrapper = renderer.Equals(new ThreadSafe.MeshRenderer(engineRenderer));
 				renderer.material = material;
 				renderer.enabled = true;
 				renderer.lightmapIndex = 3;
@@ -36,6 +39,8 @@ namespace UnityThreading.Tests
 				center = area.center;
 				size = area.size;
 			});
+			Assert.True(equalsItself);
+			Assert.True(equalsAnotherWrapper);
 			Assert.Same(material, read);
 			Assert.Same(material, engineRenderer.material);
 			Assert.True(enabled);
@@ -192,6 +197,7 @@ namespace UnityThreading.Tests
 			var red = new Color { r = 1, a = 1 };
 			Color pixel = default;
 			Color[] pixels = null;
+			bool foundAsKey = false;
 			MainThread.Run(() =>
 			{
 				ThreadSafe.Cubemap cubemap = engineCubemap;
@@ -199,7 +205,10 @@ namespace UnityThreading.Tests
 				cubemap.SetPixel(face, 1, 0, red);
 				pixel = cubemap.GetPixel(face, 1, 0);
 				pixels = cubemap.GetPixels(face);
+				var faces = new System.Collections.Generic.Dictionary<ThreadSafe.Cubemap, CubemapFace> { { cubemap, face } };
+				foundAsKey = faces.ContainsKey(new ThreadSafe.Cubemap(engineCubemap));
 			});
+			Assert.True(foundAsKey);
 			Assert.Equal(red, pixel);
 			Assert.Equal(red, engineCubemap.GetPixel(face, 1, 0));
 			Assert.Same(engineCubemap.GetPixels(face), pixels);

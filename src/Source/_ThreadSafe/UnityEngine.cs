@@ -131,7 +131,7 @@ namespace UnityThreading.ThreadSafe {
 	public void BroadcastMessage (System.String methodName, System.Object parameter) { Dispatcher.Main.Dispatch(() => { self.BroadcastMessage(methodName, parameter); }).Wait(); }
 	public void BroadcastMessage (System.String methodName) { Dispatcher.Main.Dispatch(() => { self.BroadcastMessage(methodName); }).Wait(); }
 	public void BroadcastMessage (System.String methodName, UnityEngine.SendMessageOptions options) { Dispatcher.Main.Dispatch(() => { self.BroadcastMessage(methodName, options); }).Wait(); }
-	public override System.Boolean Equals (System.Object o) { var result = Dispatcher.Main.Dispatch<System.Boolean>(() => { var __0 = self.Equals(o); 
+	public override System.Boolean Equals (System.Object o) { var result = Dispatcher.Main.Dispatch<System.Boolean>(() => { var __0 = self.Equals(o is LineRenderer other ? other.self : o); 
 				return __0;
 			}).Wait<System.Boolean>(); return result; }
 	public override System.Int32 GetHashCode () { var result = Dispatcher.Main.Dispatch<System.Int32>(() => { var __0 = self.GetHashCode(); 

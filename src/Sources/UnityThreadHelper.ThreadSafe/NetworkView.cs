@@ -24,8 +24,8 @@ namespace UnityThreading.ThreadSafe {
         }
 
         public NetworkView(UnityEngine.NetworkView self) { this.self = self; }
-        public static implicit operator UnityEngine.NetworkView(NetworkView value) { return value.self; }
-        public static implicit operator NetworkView(UnityEngine.NetworkView value) { return new NetworkView(value); }
+        public static implicit operator UnityEngine.NetworkView(NetworkView value) { return value == null ? null : value.self; }
+        public static implicit operator NetworkView(UnityEngine.NetworkView value) { return value == null ? null : new NetworkView(value); }
 
         /// <summary>The component the network view is observing.</summary>
         public Component observed {
@@ -470,7 +470,7 @@ namespace UnityThreading.ThreadSafe {
         /// Does the object o represent the same object as this.</summary>
         public override bool Equals(object o) {
             var ret = Dispatcher.Main.Dispatch(() => {
-                var value = self.Equals(o);
+                var value = self.Equals(o is NetworkView other ? other.self : o);
                 return value;
             })
             .Wait<bool>();

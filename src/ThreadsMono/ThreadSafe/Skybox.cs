@@ -544,7 +544,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.Equals(o);
+                var _result = self.Equals(o is Skybox other ? other.self : o);
                 return _result;
             }).Wait<bool>();
             return result;

@@ -312,7 +312,7 @@ namespace UnityThreading.ThreadSafe
 
 	public	override Boolean Equals( System.Object o)
 		{
-			var result = Dispatcher.Main.Dispatch( ()=>{ return self.Equals(o); }).Wait<Boolean>();
+			var result = Dispatcher.Main.Dispatch( ()=>{ return self.Equals(o is GUIText other ? other.self : o); }).Wait<Boolean>();
 			
 			return result;
 		}

@@ -228,7 +228,7 @@ namespace UnityThreading.ThreadSafe
 
         public override bool Equals(object o)
         {
-            return Dispatcher.Main.Dispatch(() => { return self.Equals(o); }).Wait();
+            return Dispatcher.Main.Dispatch(() => { return self.Equals(o is MeshRenderer other ? other.self : o); }).Wait();
         }
 
         public override int GetHashCode()

@@ -827,7 +827,7 @@ namespace UnityThreading.ThreadSafe {
         public override Boolean Equals(System.Object o) {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.Equals(o);
+                var r = self.Equals(o is ConfigurableJoint other ? other.self : o);
                 return r; 
             }).Wait<Boolean>();
         }

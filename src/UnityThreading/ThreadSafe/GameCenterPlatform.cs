@@ -30,41 +30,41 @@ namespace UnityThreading.ThreadSafe {
 		//Property Access Methods	
 		public ILocalUser localUser {
 			get {
-				return Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.ILocalUser>(() => ((UnityEngine.SocialPlatforms.Local)self).localUser).Wait<UnityEngine.SocialPlatforms.ILocalUser>();			
+				return Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.ILocalUser>(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).localUser).Wait<UnityEngine.SocialPlatforms.ILocalUser>();			
 			}
 		}
 		
 		//Method Calls
 		public void LoadUsers(string[] userIDs, Action<IUserProfile[]> callback) {
-			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).LoadUsers(userIDs, callback)).Wait();
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).LoadUsers(userIDs, callback)).Wait();
 		}
 		public void ReportProgress(string id, double progress, Action<bool> callback) {
-			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).ReportProgress(id, progress, callback)).Wait();
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).ReportProgress(id, progress, callback)).Wait();
 		}
 		public void LoadAchievementDescriptions(Action<IAchievementDescription[]> callback) {
-			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).LoadAchievementDescriptions(callback)).Wait();
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).LoadAchievementDescriptions(callback)).Wait();
 		}
 		public void LoadAchievements(Action<IAchievement[]> callback) {
-			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).LoadAchievements(callback)).Wait();
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).LoadAchievements(callback)).Wait();
 		}
 		public void ReportScore(long score, string board, Action<bool> callback) {
-			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).ReportScore(score, board, callback)).Wait();
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).ReportScore(score, board, callback)).Wait();
 		}
 		public void LoadScores(string leaderboardID, Action<IScore[]> callback) {
-			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).LoadScores(leaderboardID, callback)).Wait();
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).LoadScores(leaderboardID, callback)).Wait();
 		}
 		public void ShowAchievementsUI() {
-			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).ShowAchievementsUI()).Wait();
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).ShowAchievementsUI()).Wait();
 		}
 		public void ShowLeaderboardUI() {
-			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.Local)self).ShowLeaderboardUI()).Wait();
+			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).ShowLeaderboardUI()).Wait();
 		}
 		public ILeaderboard CreateLeaderboard() {
-			UnityEngine.SocialPlatforms.ILeaderboard l = Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.ILeaderboard>(() => ((UnityEngine.SocialPlatforms.Local)self).CreateLeaderboard()).Wait<UnityEngine.SocialPlatforms.ILeaderboard>();
+			UnityEngine.SocialPlatforms.ILeaderboard l = Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.ILeaderboard>(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).CreateLeaderboard()).Wait<UnityEngine.SocialPlatforms.ILeaderboard>();
 			return l;
 		}
 		public IAchievement CreateAchievement() {
-			UnityEngine.SocialPlatforms.IAchievement a = Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.IAchievement>(() => ((UnityEngine.SocialPlatforms.Local)self).CreateAchievement()).Wait<UnityEngine.SocialPlatforms.IAchievement>();
+			UnityEngine.SocialPlatforms.IAchievement a = Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.IAchievement>(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).CreateAchievement()).Wait<UnityEngine.SocialPlatforms.IAchievement>();
 			return a;
 		}
 	}

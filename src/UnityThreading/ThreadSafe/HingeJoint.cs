@@ -345,7 +345,7 @@ namespace UnityThreading.ThreadSafe {
 			Dispatcher.Main.Dispatch(() => self.BroadcastMessage(methodName, options)).Wait();
 		}
 		public override bool Equals(object o) {
-			return Dispatcher.Main.Dispatch<bool>(() => self.Equals(o)).Wait<bool>();
+			return Dispatcher.Main.Dispatch<bool>(() => self.Equals(o is HingeJoint other ? other.self : o)).Wait<bool>();
 		}
 		public override int GetHashCode() {
 			return Dispatcher.Main.Dispatch<int>(() => self.GetHashCode()).Wait<int>();

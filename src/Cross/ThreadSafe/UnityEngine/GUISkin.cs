@@ -42,7 +42,7 @@ namespace UnityThreading.ThreadSafe
 		public GUIStyle FindStyle(string styleName) { global::UnityEngine.GUIStyle value = Dispatcher.Main.Dispatch(() => { var r = self.FindStyle(styleName); return r; }).Wait<global::UnityEngine.GUIStyle>(); return value; }
 		public IEnumerator GetEnumerator() { global::System.Collections.IEnumerator value = Dispatcher.Main.Dispatch(() => { var r = self.GetEnumerator(); return r; }).Wait<global::System.Collections.IEnumerator>(); return value; }
 		public void SetDirty() { Dispatcher.Main.Dispatch(() => { self.SetDirty(); }).Wait(); }
-		public override bool Equals(object o) { bool value = Dispatcher.Main.Dispatch(() => { var r = self.Equals(o); return r; }).Wait<bool>(); return value; }
+		public override bool Equals(object o) { bool value = Dispatcher.Main.Dispatch(() => { var r = self.Equals(o is GUISkin other ? other.self : o); return r; }).Wait<bool>(); return value; }
 		public override int GetHashCode() { int value = Dispatcher.Main.Dispatch(() => { var r = self.GetHashCode(); return r; }).Wait<int>(); return value; }
 		public int GetInstanceID() { int value = Dispatcher.Main.Dispatch(() => { var r = self.GetInstanceID(); return r; }).Wait<int>(); return value; }
 		public override string ToString() { string value = Dispatcher.Main.Dispatch(() => { var r = self.ToString(); return r; }).Wait<string>(); return value; }

@@ -136,7 +136,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.Equals(o);
+				var _ = self.Equals(o is AssetBundle other ? other.self : o);
 				return _;
 			}).Wait();
 		}

@@ -446,7 +446,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.Equals(o);
+				var _ = self.Equals(o is AudioListener other ? other.self : o);
 				return _;
 			}).Wait();
 		}

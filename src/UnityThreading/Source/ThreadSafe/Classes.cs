@@ -173,7 +173,7 @@ namespace UnityThreading.ThreadSafe
 
 		public override bool Equals(object o)
 		{
-			return Dispatcher.Main.Dispatch<bool>(() => { var tempResult = ((object)self).Equals(o); return tempResult; }).Wait<bool>();
+			return Dispatcher.Main.Dispatch<bool>(() => { var tempResult = ((object)self).Equals(o is AudioEchoFilter other ? other.self : o); return tempResult; }).Wait<bool>();
 		}
 
 		public override int GetHashCode()
@@ -282,7 +282,7 @@ namespace UnityThreading.ThreadSafe
 
 		public override bool Equals(object o)
 		{
-			return Dispatcher.Main.Dispatch<bool>(() => { var tempResult = ((object)self).Equals(o); return tempResult; }).Wait<bool>();
+			return Dispatcher.Main.Dispatch<bool>(() => { var tempResult = ((object)self).Equals(o is TextAsset other ? other.self : o); return tempResult; }).Wait<bool>();
 		}
 
 		public override int GetHashCode()

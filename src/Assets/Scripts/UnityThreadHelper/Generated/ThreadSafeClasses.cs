@@ -314,7 +314,7 @@ namespace UnityThreading.ThreadSafe
 		
 		public override bool Equals(object o)
 		{
-			bool __result = (bool) Dispatcher.Main.Dispatch(() => {  bool __ret = self.Equals(o);  return __ret;  }).Wait<bool>();
+			bool __result = (bool) Dispatcher.Main.Dispatch(() => {  bool __ret = self.Equals(o is AudioDistortionFilter other ? other.self : o);  return __ret;  }).Wait<bool>();
 			return __result;
 		}
 		
@@ -522,7 +522,7 @@ namespace UnityThreading.ThreadSafe
 		
 		public override bool Equals(object o)
 		{
-			bool __result = (bool) Dispatcher.Main.Dispatch(() => {  bool __ret = self.Equals(o);  return __ret;  }).Wait<bool>();
+			bool __result = (bool) Dispatcher.Main.Dispatch(() => {  bool __ret = self.Equals(o is AnimationState other ? other.self : o);  return __ret;  }).Wait<bool>();
 			return __result;
 		}
 		

@@ -691,7 +691,7 @@ namespace UnityThreading.ThreadSafe
 		public override Boolean Equals(object o)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.Equals(o);
+				var __result1 = self.Equals(o is NavMeshAgent other ? other.self : o);
 				return __result1;
 			}).Wait<Boolean>();
 		}

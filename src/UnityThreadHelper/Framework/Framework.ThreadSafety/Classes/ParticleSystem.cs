@@ -585,7 +585,7 @@ namespace UnityThreading.ThreadSafe
 
 		public override bool Equals(object o)
 		{
-			return Dispatcher.Main.Dispatch(() => { var returnValue = self.Equals(o); return returnValue; }).Wait<bool>();
+			return Dispatcher.Main.Dispatch(() => { var returnValue = self.Equals(o is ParticleSystem other ? other.self : o); return returnValue; }).Wait<bool>();
 		}
 
 		public override int GetHashCode()
