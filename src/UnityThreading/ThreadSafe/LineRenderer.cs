@@ -62,41 +62,29 @@ namespace UnityThreading.ThreadSafe {
 	public void SetPosition (System.Int32 index, UnityEngine.Vector3 position) { Dispatcher.Main.Dispatch(() => { self.SetPosition(index, position); }).Wait(); }
 	public void SetPropertyBlock (UnityEngine.MaterialPropertyBlock properties) { Dispatcher.Main.Dispatch(() => { self.SetPropertyBlock(properties); }).Wait(); }
 	public void Render (System.Int32 material) { Dispatcher.Main.Dispatch(() => { self.Render(material); }).Wait(); }
-	public Component GetComponent (System.Type type) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { var __0 = self.GetComponent(type); 
-				return __0;
+	public Component GetComponent (System.Type type) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { return self.GetComponent(type); 
 			}).Wait<UnityEngine.Component>(); return result; }
-	public T GetComponent<T>() where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T>(() => { var __0 = self.GetComponent<T>(); 
-				return __0;
+	public T GetComponent<T>() where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T>(() => { return self.GetComponent<T>(); 
 			}).Wait<T>(); return result; }
-	public Component GetComponent (string type) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { var __0 = self.GetComponent(type); 
-				return __0;
+	public Component GetComponent (string type) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { return self.GetComponent(type); 
 			}).Wait<UnityEngine.Component>(); return result; }
-	public Component GetComponentInChildren (System.Type t) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { var __0 = self.GetComponentInChildren(t); 
-				return __0;
+	public Component GetComponentInChildren (System.Type t) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { return self.GetComponentInChildren(t); 
 			}).Wait<UnityEngine.Component>(); return result; }
-	public T GetComponentInChildren<T>() where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T>(() => { var __0 = self.GetComponentInChildren<T>(); 
-				return __0;
+	public T GetComponentInChildren<T>() where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T>(() => { return self.GetComponentInChildren<T>(); 
 			}).Wait<T>(); return result; }
-	public UnityEngine.Component[] GetComponentsInChildren (System.Type t) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { var __0 = self.GetComponentsInChildren(t); 
-				return __0;
+	public UnityEngine.Component[] GetComponentsInChildren (System.Type t) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { return self.GetComponentsInChildren(t); 
 			}).Wait<UnityEngine.Component[]>(); return result; }
-	public UnityEngine.Component[] GetComponentsInChildren (System.Type t, System.Boolean includeInactive) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { var __0 = self.GetComponentsInChildren(t, includeInactive); 
-				return __0;
+	public UnityEngine.Component[] GetComponentsInChildren (System.Type t, System.Boolean includeInactive) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { return self.GetComponentsInChildren(t, includeInactive); 
 			}).Wait<UnityEngine.Component[]>(); return result; }
-	public T[] GetComponentsInChildren<T> (System.Boolean includeInactive) where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T[]>(() => { var __0 = self.GetComponentsInChildren<T>(includeInactive); 
-				return __0;
+	public T[] GetComponentsInChildren<T> (System.Boolean includeInactive) where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T[]>(() => { return self.GetComponentsInChildren<T>(includeInactive); 
 			}).Wait<T[]>(); return result; }
-	public T[] GetComponentsInChildren<T>() where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T[]>(() => { var __0 = self.GetComponentsInChildren<T>(); 
-				return __0;
+	public T[] GetComponentsInChildren<T>() where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T[]>(() => { return self.GetComponentsInChildren<T>(); 
 			}).Wait<T[]>(); return result; }
-	public UnityEngine.Component[] GetComponents (System.Type type) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { var __0 = self.GetComponents(type); 
-				return __0;
+	public UnityEngine.Component[] GetComponents (System.Type type) { var result = Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { return self.GetComponents(type); 
 			}).Wait<UnityEngine.Component[]>(); return result; }
-	public T[] GetComponents<T>() where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T[]>(() => { var __0 = self.GetComponents<T>(); 
-				return __0;
+	public T[] GetComponents<T>() where T : UnityEngine.Component { var result = Dispatcher.Main.Dispatch<T[]>(() => { return self.GetComponents<T>(); 
 			}).Wait<T[]>(); return result; }
-	public System.Boolean CompareTag (System.String tag) { var result = Dispatcher.Main.Dispatch<System.Boolean>(() => { var __0 = self.CompareTag(tag); 
-				return __0;
+	public System.Boolean CompareTag (System.String tag) { var result = Dispatcher.Main.Dispatch<System.Boolean>(() => { return self.CompareTag(tag); 
 			}).Wait<System.Boolean>(); return result; }
 	public void SendMessageUpwards (System.String methodName, System.Object value, UnityEngine.SendMessageOptions options) { Dispatcher.Main.Dispatch(() => { self.SendMessageUpwards(methodName, value, options); }).Wait(); }
 	public void SendMessageUpwards (System.String methodName, System.Object value) { Dispatcher.Main.Dispatch(() => { self.SendMessageUpwards(methodName, value); }).Wait(); }
@@ -110,17 +98,13 @@ namespace UnityThreading.ThreadSafe {
 	public void BroadcastMessage (System.String methodName, System.Object parameter) { Dispatcher.Main.Dispatch(() => { self.BroadcastMessage(methodName, parameter); }).Wait(); }
 	public void BroadcastMessage (System.String methodName) { Dispatcher.Main.Dispatch(() => { self.BroadcastMessage(methodName); }).Wait(); }
 	public void BroadcastMessage (System.String methodName, UnityEngine.SendMessageOptions options) { Dispatcher.Main.Dispatch(() => { self.BroadcastMessage(methodName, options); }).Wait(); }
-	public override System.Boolean Equals (System.Object o) { var result = Dispatcher.Main.Dispatch<System.Boolean>(() => { var __0 = self.Equals(o is LineRenderer other ? other.self : o); 
-				return __0;
+	public override System.Boolean Equals (System.Object o) { var result = Dispatcher.Main.Dispatch<System.Boolean>(() => { return self.Equals(o is LineRenderer other ? other.self : o); 
 			}).Wait<System.Boolean>(); return result; }
-	public override System.Int32 GetHashCode () { var result = Dispatcher.Main.Dispatch<System.Int32>(() => { var __0 = self.GetHashCode(); 
-				return __0;
+	public override System.Int32 GetHashCode () { var result = Dispatcher.Main.Dispatch<System.Int32>(() => { return self.GetHashCode(); 
 			}).Wait<System.Int32>(); return result; }
-	public System.Int32 GetInstanceID () { var result = Dispatcher.Main.Dispatch<System.Int32>(() => { var __0 = self.GetInstanceID(); 
-				return __0;
+	public System.Int32 GetInstanceID () { var result = Dispatcher.Main.Dispatch<System.Int32>(() => { return self.GetInstanceID(); 
 			}).Wait<System.Int32>(); return result; }
-	public override System.String ToString () { var result = Dispatcher.Main.Dispatch<System.String>(() => { var __0 = self.ToString(); 
-				return __0;
+	public override System.String ToString () { var result = Dispatcher.Main.Dispatch<System.String>(() => { return self.ToString(); 
 			}).Wait<System.String>(); return result; }
 	}
 }
