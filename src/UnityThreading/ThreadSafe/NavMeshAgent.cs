@@ -384,8 +384,7 @@ namespace UnityThreading.ThreadSafe
 		public Boolean SetDestination(Vector3 target)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.SetDestination(target);
-				return __result1;
+				return self.SetDestination(target);
 			}).Wait<Boolean>();
 		}
 
@@ -441,56 +440,45 @@ namespace UnityThreading.ThreadSafe
 		public Boolean SetPath(UnityEngine.NavMeshPath path)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.SetPath(path);
-				return __result1;
+				return self.SetPath(path);
 			}).Wait<Boolean>();
 		}
 
 		public Boolean FindClosestEdge(out UnityEngine.NavMeshHit hit)
 		{
 			UnityEngine.NavMeshHit storage_hit = new UnityEngine.NavMeshHit();
-			var __result = Dispatcher.Main.Dispatch( () => {
-				UnityEngine.NavMeshHit __out1;
-				var __result1 = self.FindClosestEdge(out __out1);
-				storage_hit = __out1;
-				return __result1;
+			var result = Dispatcher.Main.Dispatch( () => {
+				return self.FindClosestEdge(out storage_hit);
 			}).Wait<Boolean>();
 			hit = storage_hit;
-			return __result;
+			return result;
 		}
 
 		public Boolean Raycast(Vector3 targetPosition, out UnityEngine.NavMeshHit hit)
 		{
 			UnityEngine.NavMeshHit storage_hit = new UnityEngine.NavMeshHit();
-			var __result = Dispatcher.Main.Dispatch( () => {
-				UnityEngine.NavMeshHit __out1;
-				var __result1 = self.Raycast(targetPosition, out __out1);
-				storage_hit = __out1;
-				return __result1;
+			var result = Dispatcher.Main.Dispatch( () => {
+				return self.Raycast(targetPosition, out storage_hit);
 			}).Wait<Boolean>();
 			hit = storage_hit;
-			return __result;
+			return result;
 		}
 
 		public Boolean CalculatePath(Vector3 targetPosition, UnityEngine.NavMeshPath path)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.CalculatePath(targetPosition, path);
-				return __result1;
+				return self.CalculatePath(targetPosition, path);
 			}).Wait<Boolean>();
 		}
 
 		public Boolean SamplePathPosition(Int32 passableMask, float maxDistance, out UnityEngine.NavMeshHit hit)
 		{
 			UnityEngine.NavMeshHit storage_hit = new UnityEngine.NavMeshHit();
-			var __result = Dispatcher.Main.Dispatch( () => {
-				UnityEngine.NavMeshHit __out1;
-				var __result1 = self.SamplePathPosition(passableMask, maxDistance, out __out1);
-				storage_hit = __out1;
-				return __result1;
+			var result = Dispatcher.Main.Dispatch( () => {
+				return self.SamplePathPosition(passableMask, maxDistance, out storage_hit);
 			}).Wait<Boolean>();
 			hit = storage_hit;
-			return __result;
+			return result;
 		}
 
 		public void SetLayerCost(Int32 layer, float cost)
@@ -503,104 +491,91 @@ namespace UnityThreading.ThreadSafe
 		public float GetLayerCost(Int32 layer)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetLayerCost(layer);
-				return __result1;
+				return self.GetLayerCost(layer);
 			}).Wait<float>();
 		}
 
 		public Component GetComponent(System.Type type)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponent(type);
-				return __result1;
+				return self.GetComponent(type);
 			}).Wait<UnityEngine.Component>();
 		}
 
 		public T GetComponent<T>() where T : UnityEngine.Component
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponent<T>();
-				return __result1;
+				return self.GetComponent<T>();
 			}).Wait<T>();
 		}
 
 		public Component GetComponent(String type)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponent(type);
-				return __result1;
+				return self.GetComponent(type);
 			}).Wait<UnityEngine.Component>();
 		}
 
 		public Component GetComponentInChildren(System.Type t)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponentInChildren(t);
-				return __result1;
+				return self.GetComponentInChildren(t);
 			}).Wait<UnityEngine.Component>();
 		}
 
 		public T GetComponentInChildren<T>() where T : UnityEngine.Component
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponentInChildren<T>();
-				return __result1;
+				return self.GetComponentInChildren<T>();
 			}).Wait<T>();
 		}
 
 		public UnityEngine.Component[] GetComponentsInChildren(System.Type t)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponentsInChildren(t);
-				return __result1;
+				return self.GetComponentsInChildren(t);
 			}).Wait<UnityEngine.Component[]>();
 		}
 
 		public UnityEngine.Component[] GetComponentsInChildren(System.Type t, Boolean includeInactive)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponentsInChildren(t, includeInactive);
-				return __result1;
+				return self.GetComponentsInChildren(t, includeInactive);
 			}).Wait<UnityEngine.Component[]>();
 		}
 
 		public T[] GetComponentsInChildren<T>(Boolean includeInactive) where T : UnityEngine.Component
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponentsInChildren<T>(includeInactive);
-				return __result1;
+				return self.GetComponentsInChildren<T>(includeInactive);
 			}).Wait<T[]>();
 		}
 
 		public T[] GetComponentsInChildren<T>() where T : UnityEngine.Component
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponentsInChildren<T>();
-				return __result1;
+				return self.GetComponentsInChildren<T>();
 			}).Wait<T[]>();
 		}
 
 		public UnityEngine.Component[] GetComponents(System.Type type)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponents(type);
-				return __result1;
+				return self.GetComponents(type);
 			}).Wait<UnityEngine.Component[]>();
 		}
 
 		public T[] GetComponents<T>() where T : UnityEngine.Component
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetComponents<T>();
-				return __result1;
+				return self.GetComponents<T>();
 			}).Wait<T[]>();
 		}
 
 		public Boolean CompareTag(String tag)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.CompareTag(tag);
-				return __result1;
+				return self.CompareTag(tag);
 			}).Wait<Boolean>();
 		}
 
@@ -691,30 +666,26 @@ namespace UnityThreading.ThreadSafe
 		public override Boolean Equals(object o)
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.Equals(o is NavMeshAgent other ? other.self : o);
-				return __result1;
+				return self.Equals(o is NavMeshAgent other ? other.self : o);
 			}).Wait<Boolean>();
 		}
 		public override Int32 GetHashCode()
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetHashCode();
-				return __result1;
+				return self.GetHashCode();
 			}).Wait<Int32>();
 		}
 		public Int32 GetInstanceID()
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.GetInstanceID();
-				return __result1;
+				return self.GetInstanceID();
 			}).Wait<Int32>();
 		}
 
 		public override String ToString()
 		{
 			return Dispatcher.Main.Dispatch( () => {
-				var __result1 = self.ToString();
-				return __result1;
+				return self.ToString();
 			}).Wait<String>();
 		}
     }
