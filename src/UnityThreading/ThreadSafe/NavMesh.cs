@@ -12,10 +12,7 @@ namespace UnityThreading.ThreadSafe
 			NavMeshHit storage_hit = default(NavMeshHit);
 		
 			bool result = Dispatcher.Main.Dispatch(() => {
-				NavMeshHit __hit;
-				bool __result = UnityEngine.NavMesh.Raycast(sourcePosition, targetPosition, out __hit, passableMask);
-				storage_hit = __hit;
-				return __result;
+				return UnityEngine.NavMesh.Raycast(sourcePosition, targetPosition, out storage_hit, passableMask);
 			}).Wait<bool>();
 			hit = storage_hit;
 			return result;
@@ -23,8 +20,7 @@ namespace UnityThreading.ThreadSafe
 	
 		public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int passableMask, UnityEngine.NavMeshPath path) {
 			bool result = Dispatcher.Main.Dispatch(() => {
-				bool __result = UnityEngine.NavMesh.CalculatePath(sourcePosition, targetPosition, passableMask, path);
-				return __result;
+				return UnityEngine.NavMesh.CalculatePath(sourcePosition, targetPosition, passableMask, path);
 			}).Wait<bool>();
 			return result;
 		}
@@ -33,10 +29,7 @@ namespace UnityThreading.ThreadSafe
 			NavMeshHit storage_hit = default(NavMeshHit);
 		
 			bool result = Dispatcher.Main.Dispatch(() => {
-				NavMeshHit __hit;
-				bool __result = UnityEngine.NavMesh.FindClosestEdge(sourcePosition, out __hit, passableMask);
-				storage_hit = __hit;
-				return __result;
+				return UnityEngine.NavMesh.FindClosestEdge(sourcePosition, out storage_hit, passableMask);
 			}).Wait<bool>();
 			hit = storage_hit;
 			return result;
@@ -46,10 +39,7 @@ namespace UnityThreading.ThreadSafe
 			NavMeshHit storage_hit = default(NavMeshHit);
 		
 			bool result = Dispatcher.Main.Dispatch(() => {
-				NavMeshHit __hit;
-				bool __result = UnityEngine.NavMesh.SamplePosition(sourcePosition, out __hit, maxDistance, allowedMask);
-				storage_hit = __hit;
-				return __result;
+				return UnityEngine.NavMesh.SamplePosition(sourcePosition, out storage_hit, maxDistance, allowedMask);
 			}).Wait<bool>();
 			hit = storage_hit;
 			return result;
@@ -63,16 +53,14 @@ namespace UnityThreading.ThreadSafe
 	
 		public static float GetLayerCost(int layer) {
 			float result = Dispatcher.Main.Dispatch(() => {
-				float __result = UnityEngine.NavMesh.GetLayerCost(layer);
-				return __result;
+				return UnityEngine.NavMesh.GetLayerCost(layer);
 			}).Wait<float>();
 			return result;
 		}
 	
 		public static int GetNavMeshLayerFromName(string layerName) {
 			int result = Dispatcher.Main.Dispatch(() => {
-				int __result = UnityEngine.NavMesh.GetNavMeshLayerFromName(layerName);
-				return __result;
+				return UnityEngine.NavMesh.GetNavMeshLayerFromName(layerName);
 			}).Wait<int>();
 			return result;
 		}
@@ -126,32 +114,28 @@ namespace UnityThreading.ThreadSafe
 		#region methods
 		public override bool Equals(System.Object o) {
 			bool result = Dispatcher.Main.Dispatch(() => {
-				bool __result = self.Equals(o is NavMesh other ? other.self : o);
-				return __result;
+				return self.Equals(o is NavMesh other ? other.self : o);
 			}).Wait<bool>();
 			return result;
 		}
 	
 		public override int GetHashCode() {
 			int result = Dispatcher.Main.Dispatch(() => {
-				int __result = self.GetHashCode();
-				return __result;
+				return self.GetHashCode();
 			}).Wait<int>();
 			return result;
 		}
 	
 		public new int GetInstanceID() {
 			int result = Dispatcher.Main.Dispatch(() => {
-				int __result = self.GetInstanceID();
-				return __result;
+				return self.GetInstanceID();
 			}).Wait<int>();
 			return result;
 		}
 	
 		public override string ToString() {
 			string result = Dispatcher.Main.Dispatch(() => {
-				string __result = self.ToString();
-				return __result;
+				return self.ToString();
 			}).Wait<string>();
 			return result;
 		}
