@@ -42,18 +42,18 @@ namespace UnityThreading.ThreadSafe
 			public GUIStyleState normal
 			{
 				get { 
-		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.normal;
 			}).
-			Wait<UnityEngine.GUIStyleState>());
+			Wait<UnityEngine.GUIStyleState>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.normal = (UnityEngine.GUIStyleState)value;
+				return self.normal = value;
 			}).
 			Wait();
 	}
@@ -61,18 +61,18 @@ namespace UnityThreading.ThreadSafe
 			public GUIStyleState hover
 			{
 				get { 
-		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.hover;
 			}).
-			Wait<UnityEngine.GUIStyleState>());
+			Wait<UnityEngine.GUIStyleState>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.hover = (UnityEngine.GUIStyleState)value;
+				return self.hover = value;
 			}).
 			Wait();
 	}
@@ -80,18 +80,18 @@ namespace UnityThreading.ThreadSafe
 			public GUIStyleState active
 			{
 				get { 
-		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.active;
 			}).
-			Wait<UnityEngine.GUIStyleState>());
+			Wait<UnityEngine.GUIStyleState>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.active = (UnityEngine.GUIStyleState)value;
+				return self.active = value;
 			}).
 			Wait();
 	}
@@ -99,18 +99,18 @@ namespace UnityThreading.ThreadSafe
 			public GUIStyleState onNormal
 			{
 				get { 
-		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.onNormal;
 			}).
-			Wait<UnityEngine.GUIStyleState>());
+			Wait<UnityEngine.GUIStyleState>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.onNormal = (UnityEngine.GUIStyleState)value;
+				return self.onNormal = value;
 			}).
 			Wait();
 	}
@@ -118,18 +118,18 @@ namespace UnityThreading.ThreadSafe
 			public GUIStyleState onHover
 			{
 				get { 
-		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.onHover;
 			}).
-			Wait<UnityEngine.GUIStyleState>());
+			Wait<UnityEngine.GUIStyleState>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.onHover = (UnityEngine.GUIStyleState)value;
+				return self.onHover = value;
 			}).
 			Wait();
 	}
@@ -137,18 +137,18 @@ namespace UnityThreading.ThreadSafe
 			public GUIStyleState onActive
 			{
 				get { 
-		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.onActive;
 			}).
-			Wait<UnityEngine.GUIStyleState>());
+			Wait<UnityEngine.GUIStyleState>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.onActive = (UnityEngine.GUIStyleState)value;
+				return self.onActive = value;
 			}).
 			Wait();
 	}
@@ -156,18 +156,18 @@ namespace UnityThreading.ThreadSafe
 			public GUIStyleState focused
 			{
 				get { 
-		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.focused;
 			}).
-			Wait<UnityEngine.GUIStyleState>());
+			Wait<UnityEngine.GUIStyleState>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.focused = (UnityEngine.GUIStyleState)value;
+				return self.focused = value;
 			}).
 			Wait();
 	}
@@ -175,18 +175,18 @@ namespace UnityThreading.ThreadSafe
 			public GUIStyleState onFocused
 			{
 				get { 
-		return (GUIStyleState)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.onFocused;
 			}).
-			Wait<UnityEngine.GUIStyleState>());
+			Wait<UnityEngine.GUIStyleState>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.onFocused = (UnityEngine.GUIStyleState)value;
+				return self.onFocused = value;
 			}).
 			Wait();
 	}
@@ -194,18 +194,18 @@ namespace UnityThreading.ThreadSafe
 			public RectOffset border
 			{
 				get { 
-		return (RectOffset)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.border;
 			}).
-			Wait<UnityEngine.RectOffset>());
+			Wait<UnityEngine.RectOffset>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.border = (UnityEngine.RectOffset)value;
+				return self.border = value;
 			}).
 			Wait();
 	}
@@ -213,18 +213,18 @@ namespace UnityThreading.ThreadSafe
 			public RectOffset margin
 			{
 				get { 
-		return (RectOffset)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.margin;
 			}).
-			Wait<UnityEngine.RectOffset>());
+			Wait<UnityEngine.RectOffset>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.margin = (UnityEngine.RectOffset)value;
+				return self.margin = value;
 			}).
 			Wait();
 	}
@@ -232,18 +232,18 @@ namespace UnityThreading.ThreadSafe
 			public RectOffset padding
 			{
 				get { 
-		return (RectOffset)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.padding;
 			}).
-			Wait<UnityEngine.RectOffset>());
+			Wait<UnityEngine.RectOffset>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.padding = (UnityEngine.RectOffset)value;
+				return self.padding = value;
 			}).
 			Wait();
 	}
@@ -251,18 +251,18 @@ namespace UnityThreading.ThreadSafe
 			public RectOffset overflow
 			{
 				get { 
-		return (RectOffset)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.overflow;
 			}).
-			Wait<UnityEngine.RectOffset>());
+			Wait<UnityEngine.RectOffset>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.overflow = (UnityEngine.RectOffset)value;
+				return self.overflow = value;
 			}).
 			Wait();
 	}
@@ -270,18 +270,18 @@ namespace UnityThreading.ThreadSafe
 			public Font font
 			{
 				get { 
-		return (Font)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.font;
 			}).
-			Wait<UnityEngine.Font>());
+			Wait<UnityEngine.Font>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
 			() =>
 			{
-				return self.font = (UnityEngine.Font)value;
+				return self.font = value;
 			}).
 			Wait();
 	}
@@ -289,12 +289,12 @@ namespace UnityThreading.ThreadSafe
 			public UnityEngine.ImagePosition imagePosition
 			{
 				get { 
-		return (UnityEngine.ImagePosition)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.imagePosition;
 			}).
-			Wait<UnityEngine.ImagePosition>());
+			Wait<UnityEngine.ImagePosition>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -308,12 +308,12 @@ namespace UnityThreading.ThreadSafe
 			public UnityEngine.TextAnchor alignment
 			{
 				get { 
-		return (UnityEngine.TextAnchor)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.alignment;
 			}).
-			Wait<UnityEngine.TextAnchor>());
+			Wait<UnityEngine.TextAnchor>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -327,12 +327,12 @@ namespace UnityThreading.ThreadSafe
 			public bool wordWrap
 			{
 				get { 
-		return (bool)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.wordWrap;
 			}).
-			Wait<System.Boolean>());
+			Wait<System.Boolean>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -346,12 +346,12 @@ namespace UnityThreading.ThreadSafe
 			public UnityEngine.TextClipping clipping
 			{
 				get { 
-		return (UnityEngine.TextClipping)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.clipping;
 			}).
-			Wait<UnityEngine.TextClipping>());
+			Wait<UnityEngine.TextClipping>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -365,12 +365,12 @@ namespace UnityThreading.ThreadSafe
 			public UnityEngine.Vector2 contentOffset
 			{
 				get { 
-		return (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.contentOffset;
 			}).
-			Wait<UnityEngine.Vector2>());
+			Wait<UnityEngine.Vector2>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -384,12 +384,12 @@ namespace UnityThreading.ThreadSafe
 			public UnityEngine.Vector2 clipOffset
 			{
 				get { 
-		return (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.clipOffset;
 			}).
-			Wait<UnityEngine.Vector2>());
+			Wait<UnityEngine.Vector2>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -403,12 +403,12 @@ namespace UnityThreading.ThreadSafe
 			public float fixedWidth
 			{
 				get { 
-		return (float)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.fixedWidth;
 			}).
-			Wait<System.Single>());
+			Wait<System.Single>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -422,12 +422,12 @@ namespace UnityThreading.ThreadSafe
 			public int fontSize
 			{
 				get { 
-		return (int)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.fontSize;
 			}).
-			Wait<System.Int32>());
+			Wait<System.Int32>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -441,12 +441,12 @@ namespace UnityThreading.ThreadSafe
 			public UnityEngine.FontStyle fontStyle
 			{
 				get { 
-		return (UnityEngine.FontStyle)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.fontStyle;
 			}).
-			Wait<UnityEngine.FontStyle>());
+			Wait<UnityEngine.FontStyle>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -460,12 +460,12 @@ namespace UnityThreading.ThreadSafe
 			public float fixedHeight
 			{
 				get { 
-		return (float)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.fixedHeight;
 			}).
-			Wait<System.Single>());
+			Wait<System.Single>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -479,12 +479,12 @@ namespace UnityThreading.ThreadSafe
 			public bool stretchWidth
 			{
 				get { 
-		return (bool)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.stretchWidth;
 			}).
-			Wait<System.Boolean>());
+			Wait<System.Boolean>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -498,12 +498,12 @@ namespace UnityThreading.ThreadSafe
 			public bool stretchHeight
 			{
 				get { 
-		return (bool)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.stretchHeight;
 			}).
-			Wait<System.Boolean>());
+			Wait<System.Boolean>();
 	}
 				set { 
 		Dispatcher.Main.Dispatch(
@@ -517,34 +517,34 @@ namespace UnityThreading.ThreadSafe
 			public float lineHeight
 			{
 				get { 
-		return (float)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.lineHeight;
 			}).
-			Wait<System.Single>());
+			Wait<System.Single>();
 	}
 			}
 			public static GUIStyle none
 			{
 				get { 
-		return (GUIStyle)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return UnityEngine.GUIStyle.none;
 			}).
-			Wait<UnityEngine.GUIStyle>());
+			Wait<UnityEngine.GUIStyle>();
 	}
 			}
 			public bool isHeightDependantOnWidth
 			{
 				get { 
-		return (bool)(Dispatcher.Main.Dispatch(
+		return Dispatcher.Main.Dispatch(
 			() =>
 			{
 				return self.isHeightDependantOnWidth;
 			}).
-			Wait<System.Boolean>());
+			Wait<System.Boolean>();
 	}
 			}
 			public int GetCursorStringIndex(UnityEngine.Rect position, UnityEngine.GUIContent content, UnityEngine.Vector2 cursorPixelPosition)
