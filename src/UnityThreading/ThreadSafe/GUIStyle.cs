@@ -549,51 +549,43 @@ namespace UnityThreading.ThreadSafe
 			}
 			public int GetCursorStringIndex(UnityEngine.Rect position, UnityEngine.GUIContent content, UnityEngine.Vector2 cursorPixelPosition)
 			{
-				int __result = (int)(Dispatcher.Main.Dispatch(
+				return Dispatcher.Main.Dispatch(
 			() =>
 			{
-				int __result0 = self.GetCursorStringIndex(position, content, cursorPixelPosition);
-				return __result0;
+				return self.GetCursorStringIndex(position, content, cursorPixelPosition);
 			}).
-			Wait<System.Int32>());
+			Wait<System.Int32>();
 		
-				return __result;
 			}
 			public UnityEngine.Vector2 CalcSize(UnityEngine.GUIContent content)
 			{
-				UnityEngine.Vector2 __result = (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+				return Dispatcher.Main.Dispatch(
 			() =>
 			{
-				UnityEngine.Vector2 __result0 = self.CalcSize(content);
-				return __result0;
+				return self.CalcSize(content);
 			}).
-			Wait<UnityEngine.Vector2>());
+			Wait<UnityEngine.Vector2>();
 		
-				return __result;
 			}
 			public UnityEngine.Vector2 CalcScreenSize(UnityEngine.Vector2 contentSize)
 			{
-				UnityEngine.Vector2 __result = (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+				return Dispatcher.Main.Dispatch(
 			() =>
 			{
-				UnityEngine.Vector2 __result0 = self.CalcScreenSize(contentSize);
-				return __result0;
+				return self.CalcScreenSize(contentSize);
 			}).
-			Wait<UnityEngine.Vector2>());
+			Wait<UnityEngine.Vector2>();
 		
-				return __result;
 			}
 			public float CalcHeight(UnityEngine.GUIContent content, float width)
 			{
-				float __result = (float)(Dispatcher.Main.Dispatch(
+				return Dispatcher.Main.Dispatch(
 			() =>
 			{
-				float __result0 = self.CalcHeight(content, width);
-				return __result0;
+				return self.CalcHeight(content, width);
 			}).
-			Wait<System.Single>());
+			Wait<System.Single>();
 		
-				return __result;
 			}
 			public void CalcMinMaxWidth(UnityEngine.GUIContent content, out float minWidth, out float maxWidth)
 			{
@@ -602,11 +594,7 @@ namespace UnityThreading.ThreadSafe
 				Dispatcher.Main.Dispatch(
 			() =>
 			{
-				float minWidth_0;
-				float maxWidth_0;
-				self.CalcMinMaxWidth(content, out minWidth_0, out maxWidth_0);
-				storage_minWidth = minWidth_0;
-				storage_maxWidth = maxWidth_0;
+				self.CalcMinMaxWidth(content, out storage_minWidth, out storage_maxWidth);
 			}).
 			Wait();
 		
@@ -615,15 +603,13 @@ namespace UnityThreading.ThreadSafe
 			}
 			public override string ToString()
 			{
-				string __result = (string)(Dispatcher.Main.Dispatch(
+				return Dispatcher.Main.Dispatch(
 			() =>
 			{
-				string __result0 = self.ToString();
-				return __result0;
+				return self.ToString();
 			}).
-			Wait<System.String>());
+			Wait<System.String>();
 		
-				return __result;
 			}
 			public void Draw(UnityEngine.Rect position, bool isHover, bool isActive, bool on, bool hasKeyboardFocus)
 			{
@@ -707,15 +693,13 @@ namespace UnityThreading.ThreadSafe
 			}
 			public UnityEngine.Vector2 GetCursorPixelPosition(UnityEngine.Rect position, UnityEngine.GUIContent content, int cursorStringIndex)
 			{
-				UnityEngine.Vector2 __result = (UnityEngine.Vector2)(Dispatcher.Main.Dispatch(
+				return Dispatcher.Main.Dispatch(
 			() =>
 			{
-				UnityEngine.Vector2 __result0 = self.GetCursorPixelPosition(position, content, cursorStringIndex);
-				return __result0;
+				return self.GetCursorPixelPosition(position, content, cursorStringIndex);
 			}).
-			Wait<UnityEngine.Vector2>());
+			Wait<UnityEngine.Vector2>();
 		
-				return __result;
 			}
 	}
 }
