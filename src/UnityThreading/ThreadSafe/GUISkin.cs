@@ -38,13 +38,13 @@ namespace UnityThreading.ThreadSafe
 		public GUISettings settings { get { return Dispatcher.Main.Dispatch(() => self.settings).Wait<global::UnityEngine.GUISettings>(); } }
 		public string name { get { return Dispatcher.Main.Dispatch(() => self.name).Wait<string>(); } set { Dispatcher.Main.Dispatch(() => self.name = value).Wait(); } }
 		public HideFlags hideFlags { get { return Dispatcher.Main.Dispatch(() => self.hideFlags).Wait<HideFlags>(); } set { Dispatcher.Main.Dispatch(() => self.hideFlags = value).Wait(); } }
-		public GUIStyle GetStyle(string styleName) { global::UnityEngine.GUIStyle value = Dispatcher.Main.Dispatch(() => { var r = self.GetStyle(styleName); return r; }).Wait<global::UnityEngine.GUIStyle>(); return value; }
-		public GUIStyle FindStyle(string styleName) { global::UnityEngine.GUIStyle value = Dispatcher.Main.Dispatch(() => { var r = self.FindStyle(styleName); return r; }).Wait<global::UnityEngine.GUIStyle>(); return value; }
-		public IEnumerator GetEnumerator() { global::System.Collections.IEnumerator value = Dispatcher.Main.Dispatch(() => { var r = self.GetEnumerator(); return r; }).Wait<global::System.Collections.IEnumerator>(); return value; }
+		public GUIStyle GetStyle(string styleName) { global::UnityEngine.GUIStyle value = Dispatcher.Main.Dispatch(() => { return self.GetStyle(styleName); }).Wait<global::UnityEngine.GUIStyle>(); return value; }
+		public GUIStyle FindStyle(string styleName) { global::UnityEngine.GUIStyle value = Dispatcher.Main.Dispatch(() => { return self.FindStyle(styleName); }).Wait<global::UnityEngine.GUIStyle>(); return value; }
+		public IEnumerator GetEnumerator() { global::System.Collections.IEnumerator value = Dispatcher.Main.Dispatch(() => { return self.GetEnumerator(); }).Wait<global::System.Collections.IEnumerator>(); return value; }
 		public void SetDirty() { Dispatcher.Main.Dispatch(() => { self.SetDirty(); }).Wait(); }
-		public override bool Equals(object o) { bool value = Dispatcher.Main.Dispatch(() => { var r = self.Equals(o is GUISkin other ? other.self : o); return r; }).Wait<bool>(); return value; }
-		public override int GetHashCode() { int value = Dispatcher.Main.Dispatch(() => { var r = self.GetHashCode(); return r; }).Wait<int>(); return value; }
-		public int GetInstanceID() { int value = Dispatcher.Main.Dispatch(() => { var r = self.GetInstanceID(); return r; }).Wait<int>(); return value; }
-		public override string ToString() { string value = Dispatcher.Main.Dispatch(() => { var r = self.ToString(); return r; }).Wait<string>(); return value; }
+		public override bool Equals(object o) { bool value = Dispatcher.Main.Dispatch(() => { return self.Equals(o is GUISkin other ? other.self : o); }).Wait<bool>(); return value; }
+		public override int GetHashCode() { int value = Dispatcher.Main.Dispatch(() => { return self.GetHashCode(); }).Wait<int>(); return value; }
+		public int GetInstanceID() { int value = Dispatcher.Main.Dispatch(() => { return self.GetInstanceID(); }).Wait<int>(); return value; }
+		public override string ToString() { string value = Dispatcher.Main.Dispatch(() => { return self.ToString(); }).Wait<string>(); return value; }
 	}
 }
