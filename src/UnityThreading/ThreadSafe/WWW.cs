@@ -254,7 +254,7 @@ namespace UnityThreading.ThreadSafe
             {
                 return Dispatcher.Main.Dispatch(() =>
                 {
-                    return (float)self.progress;
+                    return self.progress;
                 }).Wait<float>();
             }
         }
@@ -264,7 +264,7 @@ namespace UnityThreading.ThreadSafe
             {
                 return Dispatcher.Main.Dispatch(() =>
                 {
-                    return (float)self.uploadProgress;
+                    return self.uploadProgress;
                 }).Wait<float>();
             }
         }
