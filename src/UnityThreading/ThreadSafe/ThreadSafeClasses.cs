@@ -24,232 +24,220 @@ namespace UnityThreading.ThreadSafe
 
 		public float distortionLevel { 
 			get {
-				return (float) Dispatcher.Main.Dispatch(() => self.distortionLevel).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.distortionLevel).Wait<float>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.distortionLevel = (float)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.distortionLevel = value).Wait();
 			}
 		}
 
 		public bool enabled { 
 			get {
-				return (bool) Dispatcher.Main.Dispatch(() => self.enabled).Wait<bool>();
+				return Dispatcher.Main.Dispatch(() => self.enabled).Wait<bool>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.enabled = (bool)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.enabled = value).Wait();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Transform transform { 
 			get {
-				return (UnityThreading.ThreadSafe.Transform) Dispatcher.Main.Dispatch(() => self.transform).Wait<UnityEngine.Transform>();
+				return Dispatcher.Main.Dispatch(() => self.transform).Wait<UnityEngine.Transform>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Rigidbody rigidbody { 
 			get {
-				return (UnityThreading.ThreadSafe.Rigidbody) Dispatcher.Main.Dispatch(() => self.rigidbody).Wait<UnityEngine.Rigidbody>();
+				return Dispatcher.Main.Dispatch(() => self.rigidbody).Wait<UnityEngine.Rigidbody>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Camera camera { 
 			get {
-				return (UnityThreading.ThreadSafe.Camera) Dispatcher.Main.Dispatch(() => self.camera).Wait<UnityEngine.Camera>();
+				return Dispatcher.Main.Dispatch(() => self.camera).Wait<UnityEngine.Camera>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Light light { 
 			get {
-				return (UnityThreading.ThreadSafe.Light) Dispatcher.Main.Dispatch(() => self.light).Wait<UnityEngine.Light>();
+				return Dispatcher.Main.Dispatch(() => self.light).Wait<UnityEngine.Light>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Animation animation { 
 			get {
-				return (UnityThreading.ThreadSafe.Animation) Dispatcher.Main.Dispatch(() => self.animation).Wait<UnityEngine.Animation>();
+				return Dispatcher.Main.Dispatch(() => self.animation).Wait<UnityEngine.Animation>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.ConstantForce constantForce { 
 			get {
-				return (UnityThreading.ThreadSafe.ConstantForce) Dispatcher.Main.Dispatch(() => self.constantForce).Wait<UnityEngine.ConstantForce>();
+				return Dispatcher.Main.Dispatch(() => self.constantForce).Wait<UnityEngine.ConstantForce>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Renderer renderer { 
 			get {
-				return (UnityThreading.ThreadSafe.Renderer) Dispatcher.Main.Dispatch(() => self.renderer).Wait<UnityEngine.Renderer>();
+				return Dispatcher.Main.Dispatch(() => self.renderer).Wait<UnityEngine.Renderer>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.AudioSource audio { 
 			get {
-				return (UnityThreading.ThreadSafe.AudioSource) Dispatcher.Main.Dispatch(() => self.audio).Wait<UnityEngine.AudioSource>();
+				return Dispatcher.Main.Dispatch(() => self.audio).Wait<UnityEngine.AudioSource>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.GUIText guiText { 
 			get {
-				return (UnityThreading.ThreadSafe.GUIText) Dispatcher.Main.Dispatch(() => self.guiText).Wait<UnityEngine.GUIText>();
+				return Dispatcher.Main.Dispatch(() => self.guiText).Wait<UnityEngine.GUIText>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.NetworkView networkView { 
 			get {
-				return (UnityThreading.ThreadSafe.NetworkView) Dispatcher.Main.Dispatch(() => self.networkView).Wait<UnityEngine.NetworkView>();
+				return Dispatcher.Main.Dispatch(() => self.networkView).Wait<UnityEngine.NetworkView>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.GUIElement guiElement { 
 			get {
-				return (UnityThreading.ThreadSafe.GUIElement) Dispatcher.Main.Dispatch(() => self.guiElement).Wait<UnityEngine.GUIElement>();
+				return Dispatcher.Main.Dispatch(() => self.guiElement).Wait<UnityEngine.GUIElement>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.GUITexture guiTexture { 
 			get {
-				return (UnityThreading.ThreadSafe.GUITexture) Dispatcher.Main.Dispatch(() => self.guiTexture).Wait<UnityEngine.GUITexture>();
+				return Dispatcher.Main.Dispatch(() => self.guiTexture).Wait<UnityEngine.GUITexture>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Collider collider { 
 			get {
-				return (UnityThreading.ThreadSafe.Collider) Dispatcher.Main.Dispatch(() => self.collider).Wait<UnityEngine.Collider>();
+				return Dispatcher.Main.Dispatch(() => self.collider).Wait<UnityEngine.Collider>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.HingeJoint hingeJoint { 
 			get {
-				return (UnityThreading.ThreadSafe.HingeJoint) Dispatcher.Main.Dispatch(() => self.hingeJoint).Wait<UnityEngine.HingeJoint>();
+				return Dispatcher.Main.Dispatch(() => self.hingeJoint).Wait<UnityEngine.HingeJoint>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.ParticleEmitter particleEmitter { 
 			get {
-				return (UnityThreading.ThreadSafe.ParticleEmitter) Dispatcher.Main.Dispatch(() => self.particleEmitter).Wait<UnityEngine.ParticleEmitter>();
+				return Dispatcher.Main.Dispatch(() => self.particleEmitter).Wait<UnityEngine.ParticleEmitter>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.ParticleSystem particleSystem { 
 			get {
-				return (UnityThreading.ThreadSafe.ParticleSystem) Dispatcher.Main.Dispatch(() => self.particleSystem).Wait<UnityEngine.ParticleSystem>();
+				return Dispatcher.Main.Dispatch(() => self.particleSystem).Wait<UnityEngine.ParticleSystem>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.GameObject gameObject { 
 			get {
-				return (UnityThreading.ThreadSafe.GameObject) Dispatcher.Main.Dispatch(() => self.gameObject).Wait<UnityEngine.GameObject>();
+				return Dispatcher.Main.Dispatch(() => self.gameObject).Wait<UnityEngine.GameObject>();
 			}
 		}
 #pragma warning disable 618
 
 		public bool active { 
 			get {
-				return (bool) Dispatcher.Main.Dispatch(() => self.active).Wait<bool>();
+				return Dispatcher.Main.Dispatch(() => self.active).Wait<bool>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.active = (bool)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.active = value).Wait();
 			}
 		}
 #pragma warning restore 618
 
 		public string tag { 
 			get {
-				return (string) Dispatcher.Main.Dispatch(() => self.tag).Wait<string>();
+				return Dispatcher.Main.Dispatch(() => self.tag).Wait<string>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.tag = (string)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.tag = value).Wait();
 			}
 		}
 
 		public string name { 
 			get {
-				return (string) Dispatcher.Main.Dispatch(() => self.name).Wait<string>();
+				return Dispatcher.Main.Dispatch(() => self.name).Wait<string>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.name = (string)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.name = value).Wait();
 			}
 		}
 
 		public UnityEngine.HideFlags hideFlags { 
 			get {
-				return (UnityEngine.HideFlags) Dispatcher.Main.Dispatch(() => self.hideFlags).Wait<UnityEngine.HideFlags>();
+				return Dispatcher.Main.Dispatch(() => self.hideFlags).Wait<UnityEngine.HideFlags>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.hideFlags = (UnityEngine.HideFlags)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.hideFlags = value).Wait();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Component GetComponent(System.Type type)
 		{
-			Component __result = (Component) Dispatcher.Main.Dispatch(() => {  UnityEngine.Component __ret = self.GetComponent(type);  return __ret;  }).Wait<UnityEngine.Component>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponent(type);  }).Wait<UnityEngine.Component>();
 		}
 		
 		public T GetComponent<T>() where T: UnityEngine.Component
 		{
-			T __result = (T) Dispatcher.Main.Dispatch(() => {  T __ret = self.GetComponent<T>();  return __ret;  }).Wait<T>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponent<T>();  }).Wait<T>();
 		}
 		
 		public UnityThreading.ThreadSafe.Component GetComponent(string type)
 		{
-			Component __result = (Component) Dispatcher.Main.Dispatch(() => {  UnityEngine.Component __ret = self.GetComponent(type);  return __ret;  }).Wait<UnityEngine.Component>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponent(type);  }).Wait<UnityEngine.Component>();
 		}
 		
 		public UnityThreading.ThreadSafe.Component GetComponentInChildren(System.Type t)
 		{
-			Component __result = (Component) Dispatcher.Main.Dispatch(() => {  UnityEngine.Component __ret = self.GetComponentInChildren(t);  return __ret;  }).Wait<UnityEngine.Component>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponentInChildren(t);  }).Wait<UnityEngine.Component>();
 		}
 		
 		public T GetComponentInChildren<T>() where T: UnityEngine.Component
 		{
-			T __result = (T) Dispatcher.Main.Dispatch(() => {  T __ret = self.GetComponentInChildren<T>();  return __ret;  }).Wait<T>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponentInChildren<T>();  }).Wait<T>();
 		}
 		
 		public UnityEngine.Component[] GetComponentsInChildren(System.Type t)
 		{
-			UnityEngine.Component[] __result = (UnityEngine.Component[]) Dispatcher.Main.Dispatch(() => {  UnityEngine.Component[] __ret = self.GetComponentsInChildren(t);  return __ret;  }).Wait<UnityEngine.Component[]>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponentsInChildren(t);  }).Wait<UnityEngine.Component[]>();
 		}
 		
 		public UnityEngine.Component[] GetComponentsInChildren(System.Type t, bool includeInactive)
 		{
-			UnityEngine.Component[] __result = (UnityEngine.Component[]) Dispatcher.Main.Dispatch(() => {  UnityEngine.Component[] __ret = self.GetComponentsInChildren(t, includeInactive);  return __ret;  }).Wait<UnityEngine.Component[]>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponentsInChildren(t, includeInactive);  }).Wait<UnityEngine.Component[]>();
 		}
 		
 		public T[] GetComponentsInChildren<T>(bool includeInactive) where T: UnityEngine.Component
 		{
-			T[] __result = (T[]) Dispatcher.Main.Dispatch(() => {  T[] __ret = self.GetComponentsInChildren<T>(includeInactive);  return __ret;  }).Wait<T[]>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponentsInChildren<T>(includeInactive);  }).Wait<T[]>();
 		}
 		
 		public T[] GetComponentsInChildren<T>() where T: UnityEngine.Component
 		{
-			T[] __result = (T[]) Dispatcher.Main.Dispatch(() => {  T[] __ret = self.GetComponentsInChildren<T>();  return __ret;  }).Wait<T[]>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponentsInChildren<T>();  }).Wait<T[]>();
 		}
 		
 		public UnityEngine.Component[] GetComponents(System.Type type)
 		{
-			UnityEngine.Component[] __result = (UnityEngine.Component[]) Dispatcher.Main.Dispatch(() => {  UnityEngine.Component[] __ret = self.GetComponents(type);  return __ret;  }).Wait<UnityEngine.Component[]>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponents(type);  }).Wait<UnityEngine.Component[]>();
 		}
 		
 		public T[] GetComponents<T>() where T: UnityEngine.Component
 		{
-			T[] __result = (T[]) Dispatcher.Main.Dispatch(() => {  T[] __ret = self.GetComponents<T>();  return __ret;  }).Wait<T[]>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetComponents<T>();  }).Wait<T[]>();
 		}
 		
 		public bool CompareTag(string tag)
 		{
-			bool __result = (bool) Dispatcher.Main.Dispatch(() => {  bool __ret = self.CompareTag(tag);  return __ret;  }).Wait<bool>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.CompareTag(tag);  }).Wait<bool>();
 		}
 		
 		public void SendMessageUpwards(string methodName, System.Object value, UnityEngine.SendMessageOptions options)
@@ -314,26 +302,22 @@ namespace UnityThreading.ThreadSafe
 		
 		public override bool Equals(object o)
 		{
-			bool __result = (bool) Dispatcher.Main.Dispatch(() => {  bool __ret = self.Equals(o is AudioDistortionFilter other ? other.self : o);  return __ret;  }).Wait<bool>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.Equals(o is AudioDistortionFilter other ? other.self : o);  }).Wait<bool>();
 		}
 		
 		public override int GetHashCode()
 		{
-			int __result = (int) Dispatcher.Main.Dispatch(() => {  int __ret = self.GetHashCode();  return __ret;  }).Wait<int>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetHashCode();  }).Wait<int>();
 		}
 		
 		public int GetInstanceID()
 		{
-			int __result = (int) Dispatcher.Main.Dispatch(() => {  int __ret = self.GetInstanceID();  return __ret;  }).Wait<int>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetInstanceID();  }).Wait<int>();
 		}
 		
 		public override string ToString()
 		{
-			string __result = (string) Dispatcher.Main.Dispatch(() => {  string __ret = self.ToString();  return __ret;  }).Wait<string>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.ToString();  }).Wait<string>();
 		}
 	}
 
@@ -358,28 +342,28 @@ namespace UnityThreading.ThreadSafe
 
 		public UnityThreading.ThreadSafe.Object asset { 
 			get {
-				return (UnityThreading.ThreadSafe.Object) Dispatcher.Main.Dispatch(() => self.asset).Wait<UnityEngine.Object>();
+				return Dispatcher.Main.Dispatch(() => self.asset).Wait<UnityEngine.Object>();
 			}
 		}
 
 		public bool isDone { 
 			get {
-				return (bool) Dispatcher.Main.Dispatch(() => self.isDone).Wait<bool>();
+				return Dispatcher.Main.Dispatch(() => self.isDone).Wait<bool>();
 			}
 		}
 
 		public float progress { 
 			get {
-				return (float) Dispatcher.Main.Dispatch(() => self.progress).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.progress).Wait<float>();
 			}
 		}
 
 		public int priority { 
 			get {
-				return (int) Dispatcher.Main.Dispatch(() => self.priority).Wait<int>();
+				return Dispatcher.Main.Dispatch(() => self.priority).Wait<int>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.priority = (int)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.priority = value).Wait();
 			}
 		}
 	}
@@ -405,103 +389,103 @@ namespace UnityThreading.ThreadSafe
 
 		public bool enabled { 
 			get {
-				return (bool) Dispatcher.Main.Dispatch(() => self.enabled).Wait<bool>();
+				return Dispatcher.Main.Dispatch(() => self.enabled).Wait<bool>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.enabled = (bool)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.enabled = value).Wait();
 			}
 		}
 
 		public float weight { 
 			get {
-				return (float) Dispatcher.Main.Dispatch(() => self.weight).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.weight).Wait<float>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.weight = (float)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.weight = value).Wait();
 			}
 		}
 
 		public UnityEngine.WrapMode wrapMode { 
 			get {
-				return (UnityEngine.WrapMode) Dispatcher.Main.Dispatch(() => self.wrapMode).Wait<UnityEngine.WrapMode>();
+				return Dispatcher.Main.Dispatch(() => self.wrapMode).Wait<UnityEngine.WrapMode>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.wrapMode = (UnityEngine.WrapMode)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.wrapMode = value).Wait();
 			}
 		}
 
 		public float time { 
 			get {
-				return (float) Dispatcher.Main.Dispatch(() => self.time).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.time).Wait<float>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.time = (float)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.time = value).Wait();
 			}
 		}
 
 		public float normalizedTime { 
 			get {
-				return (float) Dispatcher.Main.Dispatch(() => self.normalizedTime).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.normalizedTime).Wait<float>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.normalizedTime = (float)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.normalizedTime = value).Wait();
 			}
 		}
 
 		public float speed { 
 			get {
-				return (float) Dispatcher.Main.Dispatch(() => self.speed).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.speed).Wait<float>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.speed = (float)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.speed = value).Wait();
 			}
 		}
 
 		public float normalizedSpeed { 
 			get {
-				return (float) Dispatcher.Main.Dispatch(() => self.normalizedSpeed).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.normalizedSpeed).Wait<float>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.normalizedSpeed = (float)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.normalizedSpeed = value).Wait();
 			}
 		}
 
 		public float length { 
 			get {
-				return (float) Dispatcher.Main.Dispatch(() => self.length).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.length).Wait<float>();
 			}
 		}
 
 		public int layer { 
 			get {
-				return (int) Dispatcher.Main.Dispatch(() => self.layer).Wait<int>();
+				return Dispatcher.Main.Dispatch(() => self.layer).Wait<int>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.layer = (int)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.layer = value).Wait();
 			}
 		}
 
 		public AnimationClip clip { 
 			get {
-				return (AnimationClip) Dispatcher.Main.Dispatch(() => self.clip).Wait<UnityEngine.AnimationClip>();
+				return Dispatcher.Main.Dispatch(() => self.clip).Wait<UnityEngine.AnimationClip>();
 			}
 		}
 
 		public string name { 
 			get {
-				return (string) Dispatcher.Main.Dispatch(() => self.name).Wait<string>();
+				return Dispatcher.Main.Dispatch(() => self.name).Wait<string>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.name = (string)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.name = value).Wait();
 			}
 		}
 
 		public UnityEngine.AnimationBlendMode blendMode { 
 			get {
-				return (UnityEngine.AnimationBlendMode) Dispatcher.Main.Dispatch(() => self.blendMode).Wait<UnityEngine.AnimationBlendMode>();
+				return Dispatcher.Main.Dispatch(() => self.blendMode).Wait<UnityEngine.AnimationBlendMode>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => self.blendMode = (UnityEngine.AnimationBlendMode)(value)).Wait();
+				Dispatcher.Main.Dispatch(() => self.blendMode = value).Wait();
 			}
 		}
 
@@ -522,14 +506,12 @@ namespace UnityThreading.ThreadSafe
 		
 		public override bool Equals(object o)
 		{
-			bool __result = (bool) Dispatcher.Main.Dispatch(() => {  bool __ret = self.Equals(o is AnimationState other ? other.self : o);  return __ret;  }).Wait<bool>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.Equals(o is AnimationState other ? other.self : o);  }).Wait<bool>();
 		}
 		
 		public override int GetHashCode()
 		{
-			int __result = (int) Dispatcher.Main.Dispatch(() => {  int __ret = self.GetHashCode();  return __ret;  }).Wait<int>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.GetHashCode();  }).Wait<int>();
 		}
 	}
 
@@ -554,38 +536,37 @@ namespace UnityThreading.ThreadSafe
 
 		public string userName { 
 			get {
-				return (string) Dispatcher.Main.Dispatch(() => self.userName).Wait<string>();
+				return Dispatcher.Main.Dispatch(() => self.userName).Wait<string>();
 			}
 		}
 
 		public string id { 
 			get {
-				return (string) Dispatcher.Main.Dispatch(() => self.id).Wait<string>();
+				return Dispatcher.Main.Dispatch(() => self.id).Wait<string>();
 			}
 		}
 
 		public bool isFriend { 
 			get {
-				return (bool) Dispatcher.Main.Dispatch(() => self.isFriend).Wait<bool>();
+				return Dispatcher.Main.Dispatch(() => self.isFriend).Wait<bool>();
 			}
 		}
 
 		public UnityEngine.SocialPlatforms.UserState state { 
 			get {
-				return (UnityEngine.SocialPlatforms.UserState) Dispatcher.Main.Dispatch(() => self.state).Wait<UnityEngine.SocialPlatforms.UserState>();
+				return Dispatcher.Main.Dispatch(() => self.state).Wait<UnityEngine.SocialPlatforms.UserState>();
 			}
 		}
 
 		public UnityThreading.ThreadSafe.Texture2D image { 
 			get {
-				return (UnityThreading.ThreadSafe.Texture2D) Dispatcher.Main.Dispatch(() => self.image).Wait<UnityEngine.Texture2D>();
+				return Dispatcher.Main.Dispatch(() => self.image).Wait<UnityEngine.Texture2D>();
 			}
 		}
 
 		public override string ToString()
 		{
-			string __result = (string) Dispatcher.Main.Dispatch(() => {  string __ret = self.ToString();  return __ret;  }).Wait<string>();
-			return __result;
+			return Dispatcher.Main.Dispatch(() => {  return self.ToString();  }).Wait<string>();
 		}
 		
 		public void SetUserName(string name)
