@@ -28,23 +28,23 @@ namespace UnityThreading.ThreadSafe
 		public float dryMix { get { return Dispatcher.Main.Dispatch<float>(() => self.dryMix).Wait<float>(); } 	set { Dispatcher.Main.Dispatch<float>(() => self.dryMix = value).Wait(); } }
 		public float wetMix { get { return Dispatcher.Main.Dispatch<float>(() => self.wetMix).Wait<float>(); } 	set { Dispatcher.Main.Dispatch<float>(() => self.wetMix = value).Wait(); } }
 		public bool enabled { get { return Dispatcher.Main.Dispatch<bool>(() => self.enabled).Wait<bool>(); } 	set { Dispatcher.Main.Dispatch<bool>(() => self.enabled = value).Wait(); } }
-		public Transform transform { get { return (Transform)Dispatcher.Main.Dispatch<UnityEngine.Transform>(() => self.transform).Wait<UnityEngine.Transform>(); } }
-		public Rigidbody rigidbody { get { return (Rigidbody)Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => self.rigidbody).Wait<UnityEngine.Rigidbody>(); } }
-		public Camera camera { get { return (Camera)Dispatcher.Main.Dispatch<UnityEngine.Camera>(() => self.camera).Wait<UnityEngine.Camera>(); } }
-		public Light light { get { return (Light)Dispatcher.Main.Dispatch<UnityEngine.Light>(() => self.light).Wait<UnityEngine.Light>(); } }
-		public Animation animation { get { return (Animation)Dispatcher.Main.Dispatch<UnityEngine.Animation>(() => self.animation).Wait<UnityEngine.Animation>(); } }
-		public ConstantForce constantForce { get { return (ConstantForce)Dispatcher.Main.Dispatch<UnityEngine.ConstantForce>(() => self.constantForce).Wait<UnityEngine.ConstantForce>(); } }
-		public Renderer renderer { get { return (Renderer)Dispatcher.Main.Dispatch<UnityEngine.Renderer>(() => self.renderer).Wait<UnityEngine.Renderer>(); } }
-		public AudioSource audio { get { return (AudioSource)Dispatcher.Main.Dispatch<UnityEngine.AudioSource>(() => self.audio).Wait<UnityEngine.AudioSource>(); } }
-		public GUIText guiText { get { return (GUIText)Dispatcher.Main.Dispatch<UnityEngine.GUIText>(() => self.guiText).Wait<UnityEngine.GUIText>(); } }
-		public NetworkView networkView { get { return (NetworkView)Dispatcher.Main.Dispatch<UnityEngine.NetworkView>(() => self.networkView).Wait<UnityEngine.NetworkView>(); } }
-		public GUIElement guiElement { get { return (GUIElement)Dispatcher.Main.Dispatch<UnityEngine.GUIElement>(() => self.guiElement).Wait<UnityEngine.GUIElement>(); } }
-		public GUITexture guiTexture { get { return (GUITexture)Dispatcher.Main.Dispatch<UnityEngine.GUITexture>(() => self.guiTexture).Wait<UnityEngine.GUITexture>(); } }
-		public Collider collider { get { return (Collider)Dispatcher.Main.Dispatch<UnityEngine.Collider>(() => self.collider).Wait<UnityEngine.Collider>(); } }
-		public HingeJoint hingeJoint { get { return (HingeJoint)Dispatcher.Main.Dispatch<UnityEngine.HingeJoint>(() => self.hingeJoint).Wait<UnityEngine.HingeJoint>(); } }
-		public ParticleEmitter particleEmitter { get { return (ParticleEmitter)Dispatcher.Main.Dispatch<UnityEngine.ParticleEmitter>(() => self.particleEmitter).Wait<UnityEngine.ParticleEmitter>(); } }
-		public ParticleSystem particleSystem { get { return (ParticleSystem)Dispatcher.Main.Dispatch<UnityEngine.ParticleSystem>(() => self.particleSystem).Wait<UnityEngine.ParticleSystem>(); } }
-		public GameObject gameObject { get { return (GameObject)Dispatcher.Main.Dispatch<UnityEngine.GameObject>(() => self.gameObject).Wait<UnityEngine.GameObject>(); } }
+		public Transform transform { get { return Dispatcher.Main.Dispatch<UnityEngine.Transform>(() => self.transform).Wait<UnityEngine.Transform>(); } }
+		public Rigidbody rigidbody { get { return Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => self.rigidbody).Wait<UnityEngine.Rigidbody>(); } }
+		public Camera camera { get { return Dispatcher.Main.Dispatch<UnityEngine.Camera>(() => self.camera).Wait<UnityEngine.Camera>(); } }
+		public Light light { get { return Dispatcher.Main.Dispatch<UnityEngine.Light>(() => self.light).Wait<UnityEngine.Light>(); } }
+		public Animation animation { get { return Dispatcher.Main.Dispatch<UnityEngine.Animation>(() => self.animation).Wait<UnityEngine.Animation>(); } }
+		public ConstantForce constantForce { get { return Dispatcher.Main.Dispatch<UnityEngine.ConstantForce>(() => self.constantForce).Wait<UnityEngine.ConstantForce>(); } }
+		public Renderer renderer { get { return Dispatcher.Main.Dispatch<UnityEngine.Renderer>(() => self.renderer).Wait<UnityEngine.Renderer>(); } }
+		public AudioSource audio { get { return Dispatcher.Main.Dispatch<UnityEngine.AudioSource>(() => self.audio).Wait<UnityEngine.AudioSource>(); } }
+		public GUIText guiText { get { return Dispatcher.Main.Dispatch<UnityEngine.GUIText>(() => self.guiText).Wait<UnityEngine.GUIText>(); } }
+		public NetworkView networkView { get { return Dispatcher.Main.Dispatch<UnityEngine.NetworkView>(() => self.networkView).Wait<UnityEngine.NetworkView>(); } }
+		public GUIElement guiElement { get { return Dispatcher.Main.Dispatch<UnityEngine.GUIElement>(() => self.guiElement).Wait<UnityEngine.GUIElement>(); } }
+		public GUITexture guiTexture { get { return Dispatcher.Main.Dispatch<UnityEngine.GUITexture>(() => self.guiTexture).Wait<UnityEngine.GUITexture>(); } }
+		public Collider collider { get { return Dispatcher.Main.Dispatch<UnityEngine.Collider>(() => self.collider).Wait<UnityEngine.Collider>(); } }
+		public HingeJoint hingeJoint { get { return Dispatcher.Main.Dispatch<UnityEngine.HingeJoint>(() => self.hingeJoint).Wait<UnityEngine.HingeJoint>(); } }
+		public ParticleEmitter particleEmitter { get { return Dispatcher.Main.Dispatch<UnityEngine.ParticleEmitter>(() => self.particleEmitter).Wait<UnityEngine.ParticleEmitter>(); } }
+		public ParticleSystem particleSystem { get { return Dispatcher.Main.Dispatch<UnityEngine.ParticleSystem>(() => self.particleSystem).Wait<UnityEngine.ParticleSystem>(); } }
+		public GameObject gameObject { get { return Dispatcher.Main.Dispatch<UnityEngine.GameObject>(() => self.gameObject).Wait<UnityEngine.GameObject>(); } }
 		public bool active { get { return Dispatcher.Main.Dispatch<bool>(() => self.active).Wait<bool>(); } 	set { Dispatcher.Main.Dispatch<bool>(() => self.active = value).Wait(); } }
 		public string tag { get { return Dispatcher.Main.Dispatch<string>(() => self.tag).Wait<string>(); } 	set { Dispatcher.Main.Dispatch<string>(() => self.tag = value).Wait(); } }		
 		public string name { get { return Dispatcher.Main.Dispatch<string>(() => self.name).Wait<string>(); } 	set { Dispatcher.Main.Dispatch<string>(() => self.name = value).Wait(); } }
@@ -53,62 +53,62 @@ namespace UnityThreading.ThreadSafe
 		// instance methods
 		public Component GetComponent(Type type)
 		{
-			return (Component)Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { var tempResult = self.GetComponent(type); return tempResult; }).Wait<UnityEngine.Component>();
+			return Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { return self.GetComponent(type); }).Wait<UnityEngine.Component>();
 		}
 
 		public T GetComponent<T>() where T : UnityEngine.Component
 		{
-			return Dispatcher.Main.Dispatch<T>(() => { var tempResult = self.GetComponent<T>(); return tempResult; }).Wait<T>();
+			return Dispatcher.Main.Dispatch<T>(() => { return self.GetComponent<T>(); }).Wait<T>();
 		}
 
 		public Component GetComponent(string type)
 		{
-			return (Component)Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { var tempResult = self.GetComponent(type); return tempResult; }).Wait<UnityEngine.Component>();
+			return Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { return self.GetComponent(type); }).Wait<UnityEngine.Component>();
 		}
 
 		public Component GetComponentInChildren(Type t)
 		{
-			return (Component)Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { var tempResult = self.GetComponentInChildren(t); return tempResult; }).Wait<UnityEngine.Component>();
+			return Dispatcher.Main.Dispatch<UnityEngine.Component>(() => { return self.GetComponentInChildren(t); }).Wait<UnityEngine.Component>();
 		}
 
 		public T GetComponentInChildren<T>() where T : UnityEngine.Component
 		{
-			return Dispatcher.Main.Dispatch<T>(() => { var tempResult = self.GetComponentInChildren<T>(); return tempResult; }).Wait<T>();
+			return Dispatcher.Main.Dispatch<T>(() => { return self.GetComponentInChildren<T>(); }).Wait<T>();
 		}
 
 		public UnityEngine.Component[] GetComponentsInChildren(Type t)
 		{
-			return Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { var tempResult = self.GetComponentsInChildren(t); return tempResult; }).Wait<UnityEngine.Component[]>();
+			return Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { return self.GetComponentsInChildren(t); }).Wait<UnityEngine.Component[]>();
 		}
 
 		public UnityEngine.Component[] GetComponentsInChildren(Type t, bool includeInactive)
 		{
-			return Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { var tempResult = self.GetComponentsInChildren(t, includeInactive); return tempResult; }).Wait<UnityEngine.Component[]>();
+			return Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { return self.GetComponentsInChildren(t, includeInactive); }).Wait<UnityEngine.Component[]>();
 		}
 
 		public T[] GetComponentsInChildren<T>(bool includeInactive) where T : UnityEngine.Component
 		{
-			return Dispatcher.Main.Dispatch<T[]>(() => { var tempResult = self.GetComponentsInChildren<T>(includeInactive); return tempResult; }).Wait<T[]>();
+			return Dispatcher.Main.Dispatch<T[]>(() => { return self.GetComponentsInChildren<T>(includeInactive); }).Wait<T[]>();
 		}
 
 		public T[] GetComponentsInChildren<T>() where T : UnityEngine.Component
 		{
-			return Dispatcher.Main.Dispatch<T[]>(() => { var tempResult = self.GetComponentsInChildren<T>(); return tempResult; }).Wait<T[]>();
+			return Dispatcher.Main.Dispatch<T[]>(() => { return self.GetComponentsInChildren<T>(); }).Wait<T[]>();
 		}
 
 		public UnityEngine.Component[] GetComponents(Type type)
 		{
-			return Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { var tempResult = self.GetComponents(type); return tempResult; }).Wait<UnityEngine.Component[]>();
+			return Dispatcher.Main.Dispatch<UnityEngine.Component[]>(() => { return self.GetComponents(type); }).Wait<UnityEngine.Component[]>();
 		}
 
 		public T[] GetComponents<T>() where T : UnityEngine.Component
 		{
-			return Dispatcher.Main.Dispatch<T[]>(() => { var tempResult = self.GetComponents<T>(); return tempResult; }).Wait<T[]>();
+			return Dispatcher.Main.Dispatch<T[]>(() => { return self.GetComponents<T>(); }).Wait<T[]>();
 		}
 
 		public bool CompareTag(string tag)
 		{
-			return Dispatcher.Main.Dispatch<bool>(() => { var tempResult = self.CompareTag(tag); return tempResult; }).Wait<bool>();
+			return Dispatcher.Main.Dispatch<bool>(() => { return self.CompareTag(tag); }).Wait<bool>();
 		}
 
 		public void SendMessageUpwards(string methodName, object value, UnityEngine.SendMessageOptions options)
@@ -173,22 +173,22 @@ namespace UnityThreading.ThreadSafe
 
 		public override bool Equals(object o)
 		{
-			return Dispatcher.Main.Dispatch<bool>(() => { var tempResult = ((object)self).Equals(o is AudioEchoFilter other ? other.self : o); return tempResult; }).Wait<bool>();
+			return Dispatcher.Main.Dispatch<bool>(() => { return self.Equals(o is AudioEchoFilter other ? other.self : o); }).Wait<bool>();
 		}
 
 		public override int GetHashCode()
 		{
-			return Dispatcher.Main.Dispatch<int>(() => { var tempResult = ((object)self).GetHashCode(); return tempResult; }).Wait<int>();
+			return Dispatcher.Main.Dispatch<int>(() => { return self.GetHashCode(); }).Wait<int>();
 		}
 
 		public int GetInstanceID()
 		{
-			return Dispatcher.Main.Dispatch<int>(() => { var tempResult = ((UnityEngine.Object)self).GetInstanceID(); return tempResult; }).Wait<int>();
+			return Dispatcher.Main.Dispatch<int>(() => { return self.GetInstanceID(); }).Wait<int>();
 		}
 
 		public override string ToString()
 		{
-			return Dispatcher.Main.Dispatch<string>(() => { var tempResult = ((object)self).ToString(); return tempResult; }).Wait<string>();
+			return Dispatcher.Main.Dispatch<string>(() => { return self.ToString(); }).Wait<string>();
 		}
 	}
 
@@ -198,7 +198,7 @@ namespace UnityThreading.ThreadSafe
 
 		public static UnityEngine.Vector2 GetSizeFromSizeIdentifier(UnityEngine.ADSizeIdentifier identifier)
 		{
-			return Dispatcher.Main.Dispatch<UnityEngine.Vector2>(() => { var tempResult = UnityEngine.ADBannerView.GetSizeFromSizeIdentifier(identifier); return tempResult; }).Wait<UnityEngine.Vector2>();
+			return Dispatcher.Main.Dispatch<UnityEngine.Vector2>(() => { return UnityEngine.ADBannerView.GetSizeFromSizeIdentifier(identifier); }).Wait<UnityEngine.Vector2>();
 		}
 
 		public ADBannerView(UnityEngine.ADBannerView self)
@@ -225,7 +225,7 @@ namespace UnityThreading.ThreadSafe
 		public bool visible { get { return Dispatcher.Main.Dispatch<bool>(() => self.visible).Wait<bool>(); } }
 		public bool loaded { get { return Dispatcher.Main.Dispatch<bool>(() => self.loaded).Wait<bool>(); } }
 		public bool actionInProgress { get { return Dispatcher.Main.Dispatch<bool>(() => self.actionInProgress).Wait<bool>(); } }
-		public ADError error { get { return (ADError)Dispatcher.Main.Dispatch<UnityEngine.ADError>(() => self.error).Wait<UnityEngine.ADError>(); } }
+		public ADError error { get { return Dispatcher.Main.Dispatch<UnityEngine.ADError>(() => self.error).Wait<UnityEngine.ADError>(); } }
 
 		// instance methods
 		public void Show()
@@ -277,22 +277,22 @@ namespace UnityThreading.ThreadSafe
 		// instance methods
 		public override string ToString()
 		{
-			return Dispatcher.Main.Dispatch<string>(() => { var tempResult = ((object)self).ToString(); return tempResult; }).Wait<string>();
+			return Dispatcher.Main.Dispatch<string>(() => { return self.ToString(); }).Wait<string>();
 		}
 
 		public override bool Equals(object o)
 		{
-			return Dispatcher.Main.Dispatch<bool>(() => { var tempResult = ((object)self).Equals(o is TextAsset other ? other.self : o); return tempResult; }).Wait<bool>();
+			return Dispatcher.Main.Dispatch<bool>(() => { return self.Equals(o is TextAsset other ? other.self : o); }).Wait<bool>();
 		}
 
 		public override int GetHashCode()
 		{
-			return Dispatcher.Main.Dispatch<int>(() => { var tempResult = ((object)self).GetHashCode(); return tempResult; }).Wait<int>();
+			return Dispatcher.Main.Dispatch<int>(() => { return self.GetHashCode(); }).Wait<int>();
 		}
 
 		public int GetInstanceID()
 		{
-			return Dispatcher.Main.Dispatch<int>(() => { var tempResult = ((UnityEngine.Object)self).GetInstanceID(); return tempResult; }).Wait<int>();
+			return Dispatcher.Main.Dispatch<int>(() => { return self.GetInstanceID(); }).Wait<int>();
 		}
 	}
 
