@@ -27,40 +27,40 @@ namespace UnityThreading.ThreadSafe {
 
 		public global::UnityEngine.Texture2D lightmapFar {
 			get {
-				return (global::UnityEngine.Texture2D)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return self.lightmapFar;
-				})).Wait<global::UnityEngine.Texture2D>();
+				}).Wait<global::UnityEngine.Texture2D>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
+				Dispatcher.Main.Dispatch(() => {
 					return self.lightmapFar = value;
-				})).Wait();
+				}).Wait();
 			}
 		}
 	
 		public global::UnityEngine.Texture2D lightmap {
 			get {
-				return (global::UnityEngine.Texture2D)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return self.lightmap;
-				})).Wait<global::UnityEngine.Texture2D>();
+				}).Wait<global::UnityEngine.Texture2D>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
+				Dispatcher.Main.Dispatch(() => {
 					return self.lightmap = value;
-				})).Wait();
+				}).Wait();
 			}
 		}
 	
 		public global::UnityEngine.Texture2D lightmapNear {
 			get {
-				return (global::UnityEngine.Texture2D)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return self.lightmapNear;
-				})).Wait<global::UnityEngine.Texture2D>();
+				}).Wait<global::UnityEngine.Texture2D>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
+				Dispatcher.Main.Dispatch(() => {
 					return self.lightmapNear = value;
-				})).Wait();
+				}).Wait();
 			}
 		}
 		
