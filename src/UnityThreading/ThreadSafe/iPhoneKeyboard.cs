@@ -14,52 +14,45 @@ namespace UnityThreading.ThreadSafe {
 		protected global::UnityEngine.iPhoneKeyboard self;
 
 		public static UnityThreading.ThreadSafe.iPhoneKeyboard Open(string text, global::UnityEngine.iPhoneKeyboardType keyboardType, bool autocorrection, bool multiline, bool secure, bool alert) {
-			global::UnityEngine.iPhoneKeyboard obj = (global::UnityEngine.iPhoneKeyboard)((TaskBase)Dispatcher.Main.Dispatch(() => {
+			return Dispatcher.Main.Dispatch(() => {
 				return global::UnityEngine.iPhoneKeyboard.Open(text, keyboardType, autocorrection, multiline, secure, alert);
-			})).Wait<global::UnityEngine.iPhoneKeyboard>();
-			return (UnityThreading.ThreadSafe.iPhoneKeyboard)obj;
+			}).Wait<global::UnityEngine.iPhoneKeyboard>();
 		}
 		
 		public static UnityThreading.ThreadSafe.iPhoneKeyboard Open(string text, global::UnityEngine.iPhoneKeyboardType keyboardType, bool autocorrection, bool multiline, bool secure) {
-			global::UnityEngine.iPhoneKeyboard obj = (global::UnityEngine.iPhoneKeyboard)((TaskBase)Dispatcher.Main.Dispatch(() => {
+			return Dispatcher.Main.Dispatch(() => {
 				return global::UnityEngine.iPhoneKeyboard.Open(text, keyboardType, autocorrection, multiline, secure);
-			})).Wait<global::UnityEngine.iPhoneKeyboard>();
-			return (UnityThreading.ThreadSafe.iPhoneKeyboard)obj;
+			}).Wait<global::UnityEngine.iPhoneKeyboard>();
 		}
 		
 		public static UnityThreading.ThreadSafe.iPhoneKeyboard Open(string text, global::UnityEngine.iPhoneKeyboardType keyboardType, bool autocorrection, bool multiline) {
-			global::UnityEngine.iPhoneKeyboard obj = (global::UnityEngine.iPhoneKeyboard)((TaskBase)Dispatcher.Main.Dispatch(() => {
+			return Dispatcher.Main.Dispatch(() => {
 				return global::UnityEngine.iPhoneKeyboard.Open(text, keyboardType, autocorrection, multiline);
-			})).Wait<global::UnityEngine.iPhoneKeyboard>();
-			return (UnityThreading.ThreadSafe.iPhoneKeyboard)obj;
+			}).Wait<global::UnityEngine.iPhoneKeyboard>();
 		}
 		
 		public static UnityThreading.ThreadSafe.iPhoneKeyboard Open(string text, global::UnityEngine.iPhoneKeyboardType keyboardType, bool autocorrection) {
-			global::UnityEngine.iPhoneKeyboard obj = (global::UnityEngine.iPhoneKeyboard)((TaskBase)Dispatcher.Main.Dispatch(() => {
+			return Dispatcher.Main.Dispatch(() => {
 				return global::UnityEngine.iPhoneKeyboard.Open(text, keyboardType, autocorrection);
-			})).Wait<global::UnityEngine.iPhoneKeyboard>();
-			return (UnityThreading.ThreadSafe.iPhoneKeyboard)obj;
+			}).Wait<global::UnityEngine.iPhoneKeyboard>();
 		}
 		
 		public static UnityThreading.ThreadSafe.iPhoneKeyboard Open(string text, global::UnityEngine.iPhoneKeyboardType keyboardType) {
-			global::UnityEngine.iPhoneKeyboard obj = (global::UnityEngine.iPhoneKeyboard)((TaskBase)Dispatcher.Main.Dispatch(() => {
+			return Dispatcher.Main.Dispatch(() => {
 				return global::UnityEngine.iPhoneKeyboard.Open(text, keyboardType);
-			})).Wait<global::UnityEngine.iPhoneKeyboard>();
-			return (UnityThreading.ThreadSafe.iPhoneKeyboard)obj;
+			}).Wait<global::UnityEngine.iPhoneKeyboard>();
 		}
 		
 		public static UnityThreading.ThreadSafe.iPhoneKeyboard Open(string text) {
-			global::UnityEngine.iPhoneKeyboard obj = (global::UnityEngine.iPhoneKeyboard)((TaskBase)Dispatcher.Main.Dispatch(() => {
+			return Dispatcher.Main.Dispatch(() => {
 				return global::UnityEngine.iPhoneKeyboard.Open(text);
-			})).Wait<global::UnityEngine.iPhoneKeyboard>();
-			return (UnityThreading.ThreadSafe.iPhoneKeyboard)obj;
+			}).Wait<global::UnityEngine.iPhoneKeyboard>();
 		}
 		
 		public static UnityThreading.ThreadSafe.iPhoneKeyboard Open(string text, global::UnityEngine.iPhoneKeyboardType keyboardType, bool autocorrection, bool multiline, bool secure, bool alert, string textPlaceholder) {
-			global::UnityEngine.iPhoneKeyboard obj = (global::UnityEngine.iPhoneKeyboard)((TaskBase)Dispatcher.Main.Dispatch(() => {
+			return Dispatcher.Main.Dispatch(() => {
 				return global::UnityEngine.iPhoneKeyboard.Open(text, keyboardType, autocorrection, multiline, secure, alert, textPlaceholder);
-			})).Wait<global::UnityEngine.iPhoneKeyboard>();
-			return (UnityThreading.ThreadSafe.iPhoneKeyboard)obj;
+			}).Wait<global::UnityEngine.iPhoneKeyboard>();
 		}
 
 		public iPhoneKeyboard(global::UnityEngine.iPhoneKeyboard self) {
@@ -76,126 +69,121 @@ namespace UnityThreading.ThreadSafe {
 
 		public string text {
 			get {
-				return (string)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return self.text;
-				})).Wait<string>();
+				}).Wait<string>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
+				Dispatcher.Main.Dispatch(() => {
 					return self.text = value;
-				})).Wait();
+				}).Wait();
 			}
 		}
 	
 		public static bool hideInput {
 			get {
-				return (bool)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return global::UnityEngine.iPhoneKeyboard.hideInput;
-				})).Wait<bool>();
+				}).Wait<bool>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
-					var tmpValue = value;
-					global::UnityEngine.iPhoneKeyboard.hideInput = tmpValue;
-					return tmpValue;
-				})).Wait();
+				Dispatcher.Main.Dispatch(() => {
+					global::UnityEngine.iPhoneKeyboard.hideInput = value;
+					return value;
+				}).Wait();
 			}
 		}
 	
 		public bool active {
 			get {
-				return (bool)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return self.active;
-				})).Wait<bool>();
+				}).Wait<bool>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
+				Dispatcher.Main.Dispatch(() => {
 					return self.active = value;
-				})).Wait();
+				}).Wait();
 			}
 		}
 	
 		public bool done {
 			get {
-				return (bool)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return self.done;
-				})).Wait<bool>();
+				}).Wait<bool>();
 			}
 		}
 	
 		public static bool autorotateToPortrait {
 			get {
-				return (bool)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return global::UnityEngine.iPhoneKeyboard.autorotateToPortrait;
-				})).Wait<bool>();
+				}).Wait<bool>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
-					var tmpValue = value;
-					global::UnityEngine.iPhoneKeyboard.autorotateToPortrait = tmpValue;
-					return tmpValue;
-				})).Wait();
+				Dispatcher.Main.Dispatch(() => {
+					global::UnityEngine.iPhoneKeyboard.autorotateToPortrait = value;
+					return value;
+				}).Wait();
 			}
 		}
 	
 		public static bool autorotateToPortraitUpsideDown {
 			get {
-				return (bool)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return global::UnityEngine.iPhoneKeyboard.autorotateToPortraitUpsideDown;
-				})).Wait<bool>();
+				}).Wait<bool>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
-					var tmpValue = value;
-					global::UnityEngine.iPhoneKeyboard.autorotateToPortraitUpsideDown = tmpValue;
-					return tmpValue;
-				})).Wait();
+				Dispatcher.Main.Dispatch(() => {
+					global::UnityEngine.iPhoneKeyboard.autorotateToPortraitUpsideDown = value;
+					return value;
+				}).Wait();
 			}
 		}
 	
 		public static bool autorotateToLandscapeLeft {
 			get {
-				return (bool)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return global::UnityEngine.iPhoneKeyboard.autorotateToLandscapeLeft;
-				})).Wait<bool>();
+				}).Wait<bool>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
-					var tmpValue = value;
-					global::UnityEngine.iPhoneKeyboard.autorotateToLandscapeLeft = tmpValue;
-					return tmpValue;
-				})).Wait();
+				Dispatcher.Main.Dispatch(() => {
+					global::UnityEngine.iPhoneKeyboard.autorotateToLandscapeLeft = value;
+					return value;
+				}).Wait();
 			}
 		}
 	
 		public static bool autorotateToLandscapeRight {
 			get {
-				return (bool)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return global::UnityEngine.iPhoneKeyboard.autorotateToLandscapeRight;
-				})).Wait<bool>();
+				}).Wait<bool>();
 			}
 			set {
-				((TaskBase)Dispatcher.Main.Dispatch(() => {
-					var tmpValue = value;
-					global::UnityEngine.iPhoneKeyboard.autorotateToLandscapeRight = tmpValue;
-					return tmpValue;
-				})).Wait();
+				Dispatcher.Main.Dispatch(() => {
+					global::UnityEngine.iPhoneKeyboard.autorotateToLandscapeRight = value;
+					return value;
+				}).Wait();
 			}
 		}
 	
 		public static global::UnityEngine.Rect area {
 			get {
-				return (global::UnityEngine.Rect)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return global::UnityEngine.iPhoneKeyboard.area;
-				})).Wait<global::UnityEngine.Rect>();
+				}).Wait<global::UnityEngine.Rect>();
 			}
 		}
 		
 		public static bool visible {
 			get {
-				return (bool)((TaskBase)Dispatcher.Main.Dispatch(() => {
+				return Dispatcher.Main.Dispatch(() => {
 					return global::UnityEngine.iPhoneKeyboard.visible;
-				})).Wait<bool>();
+				}).Wait<bool>();
 			}
 		}
 	}
