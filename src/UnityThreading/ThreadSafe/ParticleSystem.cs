@@ -28,7 +28,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.startDelay).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.startDelay).Wait<float>();
 			}
 			set
 			{
@@ -72,7 +72,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.time).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.time).Wait<float>();
 			}
 			set
 			{
@@ -84,7 +84,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.duration).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.duration).Wait<float>();
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.playbackSpeed).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.playbackSpeed).Wait<float>();
 			}
 			set
 			{
@@ -124,7 +124,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.emissionRate).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.emissionRate).Wait<float>();
 			}
 			set
 			{
@@ -136,7 +136,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.startSpeed).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.startSpeed).Wait<float>();
 			}
 			set
 			{
@@ -148,7 +148,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.startSize).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.startSize).Wait<float>();
 			}
 			set
 			{
@@ -172,7 +172,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.startRotation).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.startRotation).Wait<float>();
 			}
 			set
 			{
@@ -184,7 +184,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.startLifetime).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.startLifetime).Wait<float>();
 			}
 			set
 			{
@@ -196,7 +196,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (float) Dispatcher.Main.Dispatch(() => self.gravityModifier).Wait<float>();
+				return Dispatcher.Main.Dispatch(() => self.gravityModifier).Wait<float>();
 			}
 			set
 			{
