@@ -10,8 +10,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = UnityEngine.AssetBundle.CreateFromMemory(binary);
-				return _;
+				return UnityEngine.AssetBundle.CreateFromMemory(binary);
 			}).Wait();
 		}
 
@@ -19,8 +18,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = UnityEngine.AssetBundle.CreateFromFile(path);
-				return _;
+				return UnityEngine.AssetBundle.CreateFromFile(path);
 			}).Wait();
 		}
 
@@ -78,8 +76,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.Contains(name);
-				return _;
+				return self.Contains(name);
 			}).Wait();
 		}
 
@@ -87,8 +84,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.Load(name);
-				return _;
+				return self.Load(name);
 			}).Wait();
 		}
 
@@ -96,8 +92,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.Load(name, type);
-				return _;
+				return self.Load(name, type);
 			}).Wait();
 		}
 
@@ -105,8 +100,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.LoadAsync(name, type);
-				return _;
+				return self.LoadAsync(name, type);
 			}).Wait();
 		}
 
@@ -114,8 +108,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.LoadAll(type);
-				return _;
+				return self.LoadAll(type);
 			}).Wait();
 		}
 
@@ -123,8 +116,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.LoadAll();
-				return _;
+				return self.LoadAll();
 			}).Wait();
 		}
 
@@ -136,8 +128,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.Equals(o is AssetBundle other ? other.self : o);
-				return _;
+				return self.Equals(o is AssetBundle other ? other.self : o);
 			}).Wait();
 		}
 
@@ -145,8 +136,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetHashCode();
-				return _;
+				return self.GetHashCode();
 			}).Wait();
 		}
 
@@ -154,8 +144,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetInstanceID();
-				return _;
+				return self.GetInstanceID();
 			}).Wait();
 		}
 
@@ -163,8 +152,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.ToString();
-				return _;
+				return self.ToString();
 			}).Wait();
 		}
 	}
