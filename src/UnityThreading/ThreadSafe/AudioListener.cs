@@ -10,8 +10,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = UnityEngine.AudioListener.GetOutputData(numSamples, channel);
-				return _;
+				return UnityEngine.AudioListener.GetOutputData(numSamples, channel);
 			}).Wait();
 		}
 		public static void GetOutputData(float[] samples, int channel)
@@ -23,8 +22,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = UnityEngine.AudioListener.GetSpectrumData(numSamples, channel, window);
-				return _;
+				return UnityEngine.AudioListener.GetSpectrumData(numSamples, channel, window);
 			}).Wait();
 		}
 		public static void GetSpectrumData(float[] samples, int channel, FFTWindow window)
@@ -42,9 +40,8 @@ namespace UnityThreading.ThreadSafe
 			{
 				Dispatcher.Main.Dispatch(() =>
 				{
-					var _ = value;
-					UnityEngine.AudioListener.volume = _;
-					return _;
+					UnityEngine.AudioListener.volume = value;
+					return value;
 				}).Wait();
 			}
 		}
@@ -58,9 +55,8 @@ namespace UnityThreading.ThreadSafe
 			{
 				Dispatcher.Main.Dispatch(() =>
 				{
-					var _ = value;
-					UnityEngine.AudioListener.pause = _;
-					return _;
+					UnityEngine.AudioListener.pause = value;
+					return value;
 				}).Wait();
 			}
 		}
@@ -287,8 +283,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponent(type);
-				return _;
+				return self.GetComponent(type);
 			}).Wait();
 		}
 
@@ -297,8 +292,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponent<T>();
-				return _;
+				return self.GetComponent<T>();
 			}).Wait();
 		}
 
@@ -306,16 +300,14 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponent(type);
-				return _;
+				return self.GetComponent(type);
 			}).Wait();
 		}
 		public Component GetComponentInChildren(System.Type t)
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponentInChildren(t);
-				return _;
+				return self.GetComponentInChildren(t);
 			}).Wait();
 		}
 
@@ -324,8 +316,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponentInChildren<T>();
-				return _;
+				return self.GetComponentInChildren<T>();
 			}).Wait();
 		}
 
@@ -333,8 +324,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponentsInChildren(t);
-				return _;
+				return self.GetComponentsInChildren(t);
 			}).Wait();
 		}
 
@@ -342,8 +332,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponentsInChildren(t, includeInactive);
-				return _;
+				return self.GetComponentsInChildren(t, includeInactive);
 			}).Wait();
 		}
 
@@ -352,8 +341,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponentsInChildren<T>(includeInactive);
-				return _;
+				return self.GetComponentsInChildren<T>(includeInactive);
 			}).Wait();
 		}
 
@@ -362,8 +350,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponentsInChildren<T>();
-				return _;
+				return self.GetComponentsInChildren<T>();
 			}).Wait();
 		}
 
@@ -371,8 +358,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponents(type);
-				return _;
+				return self.GetComponents(type);
 			}).Wait();
 		}
 
@@ -381,8 +367,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetComponents<T>();
-				return _;
+				return self.GetComponents<T>();
 			}).Wait();
 		}
 
@@ -390,8 +375,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.CompareTag(tag);
-				return _;
+				return self.CompareTag(tag);
 			}).Wait();
 		}
 		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
@@ -446,8 +430,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.Equals(o is AudioListener other ? other.self : o);
-				return _;
+				return self.Equals(o is AudioListener other ? other.self : o);
 			}).Wait();
 		}
 
@@ -455,8 +438,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetHashCode();
-				return _;
+				return self.GetHashCode();
 			}).Wait();
 		}
 
@@ -464,8 +446,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.GetInstanceID();
-				return _;
+				return self.GetInstanceID();
 			}).Wait();
 		}
 
@@ -473,8 +454,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.ToString();
-				return _;
+				return self.ToString();
 			}).Wait();
 		}
 	}
