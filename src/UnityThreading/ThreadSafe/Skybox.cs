@@ -328,8 +328,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result =  Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponent(type);
-                return _result;
+                return self.GetComponent(type);
             }).Wait<Component>();
             return (Component)result;
         }
@@ -338,8 +337,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result =  Dispatcher.Main.Dispatch<T>(() =>
             {
-                var _result = self.GetComponent<T>();
-                return _result;
+                return self.GetComponent<T>();
             }).Wait<T>();
             return result;
         }
@@ -348,8 +346,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result =  Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponent(type);
-                return _result;
+                return self.GetComponent(type);
             }).Wait<Component>();
             return (Component)result;
         }
@@ -358,8 +355,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result =  Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponentInChildren(t);
-                return _result;
+                return self.GetComponentInChildren(t);
             }).Wait<Component>();
             return (Component)result;
         }
@@ -368,8 +364,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result =  Dispatcher.Main.Dispatch<T>(() =>
             {
-                var _result = self.GetComponentInChildren<T>();
-                return _result;
+                return self.GetComponentInChildren<T>();
             }).Wait<T>();
             return result;
         }
@@ -378,8 +373,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponentsInChildren(t);
-                return _result;
+                return self.GetComponentsInChildren(t);
             }).Wait<UnityEngine.Component[]>();
             return result;
         }
@@ -388,8 +382,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result =  Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponentsInChildren(t, includeInactive);
-                return _result;
+                return self.GetComponentsInChildren(t, includeInactive);
             }).Wait<UnityEngine.Component[]>();
             return result;
         }
@@ -398,8 +391,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponentsInChildren<T>(includeInactive);
-                return _result;
+                return self.GetComponentsInChildren<T>(includeInactive);
             }).Wait<T[]>();
             return result;
         }
@@ -408,8 +400,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result =  Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponentsInChildren<T>();
-                return _result;
+                return self.GetComponentsInChildren<T>();
             }).Wait<T[]>();
             return result;
         }
@@ -418,8 +409,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponents(type);
-                return _result;
+                return self.GetComponents(type);
             }).Wait<UnityEngine.Component[]>();
             return result;
         }
@@ -428,8 +418,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetComponents<T>();
-                return _result;
+                return self.GetComponents<T>();
             }).Wait<T[]>();
             return result;
         }
@@ -438,8 +427,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.CompareTag(tag);
-                return _result;
+                return self.CompareTag(tag);
             }).Wait<bool>();
             return result;
         }
@@ -544,8 +532,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.Equals(o is Skybox other ? other.self : o);
-                return _result;
+                return self.Equals(o is Skybox other ? other.self : o);
             }).Wait<bool>();
             return result;
         }
@@ -554,8 +541,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetHashCode();
-                return _result;
+                return self.GetHashCode();
             }).Wait<int>();
             return result;
         }
@@ -564,8 +550,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.GetInstanceID();
-                return _result;
+                return self.GetInstanceID();
             }).Wait<int>();
             return result;
         }
@@ -574,8 +559,7 @@ namespace UnityThreading.ThreadSafe
         {
             var result = Dispatcher.Main.Dispatch(() =>
             {
-                var _result = self.ToString();
-                return _result;
+                return self.ToString();
             }).Wait<String>();
             return result;
         }
