@@ -33,7 +33,7 @@ namespace UnityThreading.ThreadSafe
             {
                 return Dispatcher.Main.Dispatch(() =>
                 {
-                    return (Material)self.material;
+                    return self.material;
                 }).Wait<Material>();
             }
             set
@@ -330,7 +330,7 @@ namespace UnityThreading.ThreadSafe
             {
                 return self.GetComponent(type);
             }).Wait<Component>();
-            return (Component)result;
+            return result;
         }
 
         public T GetComponent<T>() where T : UnityEngine.Component
@@ -348,7 +348,7 @@ namespace UnityThreading.ThreadSafe
             {
                 return self.GetComponent(type);
             }).Wait<Component>();
-            return (Component)result;
+            return result;
         }
 
         public Component GetComponentInChildren(Type t)
@@ -357,7 +357,7 @@ namespace UnityThreading.ThreadSafe
             {
                 return self.GetComponentInChildren(t);
             }).Wait<Component>();
-            return (Component)result;
+            return result;
         }
 
         public T GetComponentInChildren<T>() where T : UnityEngine.Component
