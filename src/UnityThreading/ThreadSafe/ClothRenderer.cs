@@ -189,99 +189,75 @@ namespace UnityThreading.ThreadSafe
 		}
 		
 		public Component GetComponent(System.Type type) {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponent(type);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponent(type);
 			}).Wait<UnityEngine.Component>();
-			return _tmp_result;
 		}
 		
 		public T GetComponent<T>() where T: UnityEngine.Component {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponent<T>();
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponent<T>();
 			}).Wait<T>();
-			return _tmp_result;
 		}
 		
 		public Component GetComponent(string type) {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponent(type);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponent(type);
 			}).Wait<UnityEngine.Component>();
-			return _tmp_result;
 		}
 		
 		public Component GetComponentInChildren(System.Type t) {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponentInChildren(t);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponentInChildren(t);
 			}).Wait<UnityEngine.Component>();
-			return _tmp_result;
 		}
 		
 		public T GetComponentInChildren<T>() where T: UnityEngine.Component {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponentInChildren<T>();
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponentInChildren<T>();
 			}).Wait<T>();
-			return _tmp_result;
 		}
 		
 		public UnityEngine.Component[] GetComponentsInChildren(System.Type t) {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponentsInChildren(t);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponentsInChildren(t);
 			}).Wait<UnityEngine.Component[]>();
-			return _tmp_result;
 		}
 		
 		public UnityEngine.Component[] GetComponentsInChildren(System.Type t, bool includeInactive) {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponentsInChildren(t, includeInactive);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponentsInChildren(t, includeInactive);
 			}).Wait<UnityEngine.Component[]>();
-			return _tmp_result;
 		}
 		
 		public T[] GetComponentsInChildren<T>(bool includeInactive) where T: UnityEngine.Component {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponentsInChildren<T>(includeInactive);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponentsInChildren<T>(includeInactive);
 			}).Wait<T[]>();
-			return _tmp_result;
 		}
 		
 		public T[] GetComponentsInChildren<T>() where T: UnityEngine.Component {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponentsInChildren<T>();
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponentsInChildren<T>();
 			}).Wait<T[]>();
-			return _tmp_result;
 		}
 		
 		public UnityEngine.Component[] GetComponents(System.Type type) {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponents(type);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponents(type);
 			}).Wait<UnityEngine.Component[]>();
-			return _tmp_result;
 		}
 		
 		public T[] GetComponents<T>() where T: UnityEngine.Component {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetComponents<T>();
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetComponents<T>();
 			}).Wait<T[]>();
-			return _tmp_result;
 		}
 		
 		public bool CompareTag(string tag) {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.CompareTag(tag);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.CompareTag(tag);
 			}).Wait<bool>();
-			return _tmp_result;
 		}
 		
 		public void SendMessageUpwards(string methodName, object value, UnityEngine.SendMessageOptions options) {
@@ -333,35 +309,27 @@ namespace UnityThreading.ThreadSafe
 		}
 		
 		public override bool Equals(object o) {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.Equals(o is ClothRenderer other ? other.self : o);
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.Equals(o is ClothRenderer other ? other.self : o);
 			}).Wait<bool>();
-			return _tmp_result;
 		}
 		
 		public override int GetHashCode() {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetHashCode();
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetHashCode();
 			}).Wait<int>();
-			return _tmp_result;
 		}
 		
 		public int GetInstanceID() {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.GetInstanceID();
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.GetInstanceID();
 			}).Wait<int>();
-			return _tmp_result;
 		}
 		
 		public override string ToString() {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.ToString();
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.ToString();
 			}).Wait<string>();
-			return _tmp_result;
 		}
 	}
 }
