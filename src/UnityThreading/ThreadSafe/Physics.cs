@@ -74,10 +74,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.Raycast(origin, direction, out output, distance);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.Raycast(origin, direction, out storage_hitInfo, distance);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -87,10 +84,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.Raycast(origin, direction, out output);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.Raycast(origin, direction, out storage_hitInfo);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -100,10 +94,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.Raycast(origin, direction, out output, distance, layerMask);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.Raycast(origin, direction, out storage_hitInfo, distance, layerMask);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -128,10 +119,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.Raycast(ray, out output, distance);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.Raycast(ray, out storage_hitInfo, distance);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -141,10 +129,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.Raycast(ray, out output);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.Raycast(ray, out storage_hitInfo);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -154,10 +139,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.Raycast(ray, out output, distance, layerMask);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.Raycast(ray, out storage_hitInfo, distance, layerMask);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -207,10 +189,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.Linecast(start, end, out output);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.Linecast(start, end, out storage_hitInfo);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -220,10 +199,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.Linecast(start, end, out output, layerMask);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.Linecast(start, end, out storage_hitInfo, layerMask);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -282,10 +258,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.CapsuleCast(point1, point2, radius, direction, out output, distance);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.CapsuleCast(point1, point2, radius, direction, out storage_hitInfo, distance);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -295,10 +268,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.CapsuleCast(point1, point2, radius, direction, out output);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.CapsuleCast(point1, point2, radius, direction, out storage_hitInfo);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -308,10 +278,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.CapsuleCast(point1, point2, radius, direction, out output, distance, layerMask);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.CapsuleCast(point1, point2, radius, direction, out storage_hitInfo, distance, layerMask);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -321,10 +288,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.SphereCast(origin, radius, direction, out output, distance);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.SphereCast(origin, radius, direction, out storage_hitInfo, distance);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -334,10 +298,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.SphereCast(origin, radius, direction, out output);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.SphereCast(origin, radius, direction, out storage_hitInfo);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -347,10 +308,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.SphereCast(origin, radius, direction, out output, distance, layerMask);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.SphereCast(origin, radius, direction, out storage_hitInfo, distance, layerMask);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -375,10 +333,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.SphereCast(ray, radius, out output, distance);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.SphereCast(ray, radius, out storage_hitInfo, distance);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -388,10 +343,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.SphereCast(ray, radius, out output);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.SphereCast(ray, radius, out storage_hitInfo);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
@@ -401,10 +353,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			var storage_hitInfo = default(RaycastHit);
 			var result = Dispatcher.Main.Dispatch(() => {
-				RaycastHit output;
-				var r = UnityEngine.Physics.SphereCast(ray, radius, out output, distance, layerMask);
-				storage_hitInfo = output;
-				return r;
+				return UnityEngine.Physics.SphereCast(ray, radius, out storage_hitInfo, distance, layerMask);
 			}).Wait();
 			hitInfo = storage_hitInfo;
 			return result;
