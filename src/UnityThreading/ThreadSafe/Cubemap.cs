@@ -125,7 +125,7 @@ namespace UnityThreading.ThreadSafe
 			get
 			{
 				return Dispatcher.Main.Dispatch<float>(() => {
-					return (float)this.self.mipMapBias;
+					return this.self.mipMapBias;
 				}).Wait<float>();
 			}
 			set
@@ -192,8 +192,7 @@ namespace UnityThreading.ThreadSafe
 		public UnityEngine.Color GetPixel(UnityEngine.CubemapFace face, int x, int y)
 		{
 			var result = Dispatcher.Main.Dispatch<UnityEngine.Color>(()  => {
-				var result2 = this.self.GetPixel(face, x, y);
-				return result2;
+				return this.self.GetPixel(face, x, y);
 			}).Wait<UnityEngine.Color>();
 			return result;
 		}
@@ -202,8 +201,7 @@ namespace UnityThreading.ThreadSafe
 		public UnityEngine.Color[] GetPixels(UnityEngine.CubemapFace face, int miplevel)
 		{
 			var result = Dispatcher.Main.Dispatch<UnityEngine.Color[]>(()  => {
-				var result2 = this.self.GetPixels(face, miplevel);
-				return result2;
+				return this.self.GetPixels(face, miplevel);
 			}).Wait<UnityEngine.Color[]>();
 			return result;
 		}
@@ -212,8 +210,7 @@ namespace UnityThreading.ThreadSafe
 		public UnityEngine.Color[] GetPixels(UnityEngine.CubemapFace face)
 		{
 			var result = Dispatcher.Main.Dispatch<UnityEngine.Color[]>(()  => {
-				var result2 = this.self.GetPixels(face);
-				return result2;
+				return this.self.GetPixels(face);
 			}).Wait<UnityEngine.Color[]>();
 			return result;
 		}
@@ -253,8 +250,7 @@ namespace UnityThreading.ThreadSafe
 		public int GetNativeTextureID()
 		{
 			var result = Dispatcher.Main.Dispatch<int>(()  => {
-				var result2 = this.self.GetNativeTextureID();
-				return result2;
+				return this.self.GetNativeTextureID();
 			}).Wait<int>();
 			return result;
 		}
@@ -262,8 +258,7 @@ namespace UnityThreading.ThreadSafe
 		public override bool Equals(object o)
 		{
 			var result = Dispatcher.Main.Dispatch<bool>(()  => {
-				var result2 = this.self.Equals(o is Cubemap other ? other.self : o);
-				return result2;
+				return this.self.Equals(o is Cubemap other ? other.self : o);
 			}).Wait<bool>();
 			return result;
 		}
@@ -272,8 +267,7 @@ namespace UnityThreading.ThreadSafe
 		public override int GetHashCode()
 		{
 			var result = Dispatcher.Main.Dispatch<int>(()  => {
-				var result2 = this.self.GetHashCode();
-				return result2;
+				return this.self.GetHashCode();
 			}).Wait<int>();
 			return result;
 		}
@@ -282,8 +276,7 @@ namespace UnityThreading.ThreadSafe
 		public int GetInstanceID()
 		{
 			var result = Dispatcher.Main.Dispatch<int>(()  => {
-				var result2 = this.self.GetInstanceID();
-				return result2;
+				return this.self.GetInstanceID();
 			}).Wait<int>();
 			return result;
 		}
@@ -292,8 +285,7 @@ namespace UnityThreading.ThreadSafe
 		public override string ToString()
 		{
 			var result = Dispatcher.Main.Dispatch<string>(()  => {
-				var result2 = this.self.ToString();
-				return result2;
+				return this.self.ToString();
 			}).Wait<string>();
 			return result;
 		}
