@@ -9,8 +9,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			return Dispatcher.Main.Dispatch(() =>
 			{
-				var _ = self.ToString();
-				return _;
+				return self.ToString();
 			}).Wait();
 		}
 
