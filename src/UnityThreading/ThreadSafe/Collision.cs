@@ -39,7 +39,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.Rigidbody)Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => {
 					return this.self.rigidbody;
 				}).Wait<UnityEngine.Rigidbody>();
 			}
@@ -50,7 +50,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.Collider)Dispatcher.Main.Dispatch<UnityEngine.Collider>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.Collider>(() => {
 					return this.self.collider;
 				}).Wait<UnityEngine.Collider>();
 			}
@@ -61,7 +61,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.Transform)Dispatcher.Main.Dispatch<UnityEngine.Transform>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.Transform>(() => {
 					return this.self.transform;
 				}).Wait<UnityEngine.Transform>();
 			}
@@ -72,7 +72,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.GameObject)Dispatcher.Main.Dispatch<UnityEngine.GameObject>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.GameObject>(() => {
 					return this.self.gameObject;
 				}).Wait<UnityEngine.GameObject>();
 			}
@@ -116,7 +116,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.Component)Dispatcher.Main.Dispatch<UnityEngine.Component>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.Component>(() => {
 					return this.self.other;
 				}).Wait<UnityEngine.Component>();
 			}
@@ -125,8 +125,7 @@ namespace UnityThreading.ThreadSafe
 		public System.Collections.IEnumerator GetEnumerator()
 		{
 			var result = Dispatcher.Main.Dispatch<System.Collections.IEnumerator>(()  => {
-				var result2 = this.self.GetEnumerator();
-				return result2;
+				return this.self.GetEnumerator();
 			}).Wait<System.Collections.IEnumerator>();
 			return result;
 		}
