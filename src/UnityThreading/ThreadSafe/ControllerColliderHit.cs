@@ -28,7 +28,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.CharacterController)Dispatcher.Main.Dispatch<UnityEngine.CharacterController>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.CharacterController>(() => {
 					return this.self.controller;
 				}).Wait<UnityEngine.CharacterController>();
 			}
@@ -39,7 +39,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.Collider)Dispatcher.Main.Dispatch<UnityEngine.Collider>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.Collider>(() => {
 					return this.self.collider;
 				}).Wait<UnityEngine.Collider>();
 			}
@@ -50,7 +50,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.Rigidbody)Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => {
 					return this.self.rigidbody;
 				}).Wait<UnityEngine.Rigidbody>();
 			}
@@ -61,7 +61,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.GameObject)Dispatcher.Main.Dispatch<UnityEngine.GameObject>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.GameObject>(() => {
 					return this.self.gameObject;
 				}).Wait<UnityEngine.GameObject>();
 			}
@@ -72,7 +72,7 @@ namespace UnityThreading.ThreadSafe
 		{
 			get
 			{
-				return (UnityThreading.ThreadSafe.Transform)Dispatcher.Main.Dispatch<UnityEngine.Transform>(() => {
+				return Dispatcher.Main.Dispatch<UnityEngine.Transform>(() => {
 					return this.self.transform;
 				}).Wait<UnityEngine.Transform>();
 			}
@@ -117,7 +117,7 @@ namespace UnityThreading.ThreadSafe
 			get
 			{
 				return Dispatcher.Main.Dispatch<float>(() => {
-					return (float)this.self.moveLength;
+					return this.self.moveLength;
 				}).Wait<float>();
 			}
 		}
