@@ -185,7 +185,7 @@ namespace UnityThreading.ThreadSafe
 /// </param>
 		public override bool Equals(object o)
 		{
-			return Dispatcher.Main.Dispatch(() => { var result = ((object)self).Equals(o is Texture other ? other.self : o); return result; }).Wait<bool>();
+			return Dispatcher.Main.Dispatch(() => { var result = self.Equals(o is Texture other ? other.self : o); return result; }).Wait<bool>();
 		}
 
 /// <summary>
@@ -196,7 +196,7 @@ namespace UnityThreading.ThreadSafe
 /// </returns>
 		public override int GetHashCode()
 		{
-			return Dispatcher.Main.Dispatch(() => { var result = ((object)self).GetHashCode(); return result; }).Wait<int>();
+			return Dispatcher.Main.Dispatch(() => { var result = self.GetHashCode(); return result; }).Wait<int>();
 		}
 
 /// <summary>
@@ -204,7 +204,7 @@ namespace UnityThreading.ThreadSafe
 /// </summary>
 		public int GetInstanceID()
 		{
-			return Dispatcher.Main.Dispatch(() => { var result = ((UnityEngine.Object)self).GetInstanceID(); return result; }).Wait<int>();
+			return Dispatcher.Main.Dispatch(() => { var result = self.GetInstanceID(); return result; }).Wait<int>();
 		}
 
 /// <summary>
@@ -212,7 +212,7 @@ namespace UnityThreading.ThreadSafe
 /// </summary>
 		public override string ToString()
 		{
-			return Dispatcher.Main.Dispatch(() => { var result = ((object)self).ToString(); return result; }).Wait<string>();
+			return Dispatcher.Main.Dispatch(() => { var result = self.ToString(); return result; }).Wait<string>();
 		}
 	}
 }
