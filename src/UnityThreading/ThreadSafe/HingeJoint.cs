@@ -90,7 +90,7 @@ namespace UnityThreading.ThreadSafe {
 				return Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => self.connectedBody).Wait<UnityEngine.Rigidbody>();			
 			}
 			set {
-				Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => self.connectedBody = (UnityEngine.Rigidbody)value).Wait();			
+				Dispatcher.Main.Dispatch<UnityEngine.Rigidbody>(() => self.connectedBody = value).Wait();			
 			}
 		}
 		
@@ -271,18 +271,18 @@ namespace UnityThreading.ThreadSafe {
 		//Method Calls
 		public Component GetComponent(Type type) {
 			UnityEngine.Component c = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponent(type)).Wait<UnityEngine.Component>();
-			return (Component)c;
+			return c;
 		}
 		public T GetComponent<T>() where T : UnityEngine.Component {
 			return Dispatcher.Main.Dispatch<T>(() => self.GetComponent<T>()).Wait<T>();
 		}
 		public Component GetComponent(string type) {
 			UnityEngine.Component c = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponent(type)).Wait<UnityEngine.Component>();
-			return (Component)c;
+			return c;
 		}
 		public Component GetComponentInChildren(Type t) {
 			UnityEngine.Component c = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponentInChildren(t)).Wait<UnityEngine.Component>();
-			return (Component)c;
+			return c;
 		}
 		public T GetComponentInChildren<T>() where T : UnityEngine.Component {
 			return Dispatcher.Main.Dispatch<T>(() => self.GetComponentInChildren<T>()).Wait<T>();
