@@ -41,11 +41,9 @@ namespace UnityThreading.ThreadSafe
 		
 		
 		public override string ToString() {
-			var _tmp_result = Dispatcher.Main.Dispatch( () => {
-				var __tmp__result = self.ToString();
-				return __tmp__result;
+			return Dispatcher.Main.Dispatch( () => {
+				return self.ToString();
 			}).Wait<string>();
-			return _tmp_result;
 		}
 		
 		public void SetImage(UnityEngine.Texture2D image) {
