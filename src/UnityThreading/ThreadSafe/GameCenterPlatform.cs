@@ -60,12 +60,10 @@ namespace UnityThreading.ThreadSafe {
 			Dispatcher.Main.Dispatch(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).ShowLeaderboardUI()).Wait();
 		}
 		public ILeaderboard CreateLeaderboard() {
-			UnityEngine.SocialPlatforms.ILeaderboard l = Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.ILeaderboard>(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).CreateLeaderboard()).Wait<UnityEngine.SocialPlatforms.ILeaderboard>();
-			return l;
+			return Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.ILeaderboard>(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).CreateLeaderboard()).Wait<UnityEngine.SocialPlatforms.ILeaderboard>();
 		}
 		public IAchievement CreateAchievement() {
-			UnityEngine.SocialPlatforms.IAchievement a = Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.IAchievement>(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).CreateAchievement()).Wait<UnityEngine.SocialPlatforms.IAchievement>();
-			return a;
+			return Dispatcher.Main.Dispatch<UnityEngine.SocialPlatforms.IAchievement>(() => ((UnityEngine.SocialPlatforms.ISocialPlatform)self).CreateAchievement()).Wait<UnityEngine.SocialPlatforms.IAchievement>();
 		}
 	}
 }

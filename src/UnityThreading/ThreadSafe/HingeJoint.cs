@@ -270,19 +270,16 @@ namespace UnityThreading.ThreadSafe {
 		
 		//Method Calls
 		public Component GetComponent(Type type) {
-			UnityEngine.Component c = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponent(type)).Wait<UnityEngine.Component>();
-			return c;
+			return Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponent(type)).Wait<UnityEngine.Component>();
 		}
 		public T GetComponent<T>() where T : UnityEngine.Component {
 			return Dispatcher.Main.Dispatch<T>(() => self.GetComponent<T>()).Wait<T>();
 		}
 		public Component GetComponent(string type) {
-			UnityEngine.Component c = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponent(type)).Wait<UnityEngine.Component>();
-			return c;
+			return Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponent(type)).Wait<UnityEngine.Component>();
 		}
 		public Component GetComponentInChildren(Type t) {
-			UnityEngine.Component c = Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponentInChildren(t)).Wait<UnityEngine.Component>();
-			return c;
+			return Dispatcher.Main.Dispatch<UnityEngine.Component>(() => self.GetComponentInChildren(t)).Wait<UnityEngine.Component>();
 		}
 		public T GetComponentInChildren<T>() where T : UnityEngine.Component {
 			return Dispatcher.Main.Dispatch<T>(() => self.GetComponentInChildren<T>()).Wait<T>();

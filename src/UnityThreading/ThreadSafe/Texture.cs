@@ -22,7 +22,7 @@ namespace UnityThreading.ThreadSafe
 				return Dispatcher.Main.Dispatch(() => UnityEngine.Texture.masterTextureLimit).Wait<int>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => { var o = value; UnityEngine.Texture.masterTextureLimit = o; return o; }).Wait();
+				Dispatcher.Main.Dispatch(() => { UnityEngine.Texture.masterTextureLimit = value; return value; }).Wait();
 			}
 		}
 		
@@ -35,7 +35,7 @@ namespace UnityThreading.ThreadSafe
 				return Dispatcher.Main.Dispatch(() => UnityEngine.Texture.anisotropicFiltering).Wait<UnityEngine.AnisotropicFiltering>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => { var o = value; UnityEngine.Texture.anisotropicFiltering = o; return o; }).Wait();
+				Dispatcher.Main.Dispatch(() => { UnityEngine.Texture.anisotropicFiltering = value; return value; }).Wait();
 			}
 		}
 		

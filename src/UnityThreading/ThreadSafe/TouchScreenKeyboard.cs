@@ -97,7 +97,7 @@ namespace UnityThreading.ThreadSafe
 				return Dispatcher.Main.Dispatch(() => UnityEngine.TouchScreenKeyboard.hideInput).Wait<bool>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => { var o = value; UnityEngine.TouchScreenKeyboard.hideInput = o; return o; }).Wait();
+				Dispatcher.Main.Dispatch(() => { UnityEngine.TouchScreenKeyboard.hideInput = value; return value; }).Wait();
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace UnityThreading.ThreadSafe
 				return Dispatcher.Main.Dispatch(() => UnityEngine.TouchScreenKeyboard.autorotateToPortrait).Wait<bool>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => { var o = value; UnityEngine.TouchScreenKeyboard.autorotateToPortrait = o; return o; }).Wait();
+				Dispatcher.Main.Dispatch(() => { UnityEngine.TouchScreenKeyboard.autorotateToPortrait = value; return value; }).Wait();
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace UnityThreading.ThreadSafe
 				return Dispatcher.Main.Dispatch(() => UnityEngine.TouchScreenKeyboard.autorotateToPortraitUpsideDown).Wait<bool>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => { var o = value; UnityEngine.TouchScreenKeyboard.autorotateToPortraitUpsideDown = o; return o; }).Wait();
+				Dispatcher.Main.Dispatch(() => { UnityEngine.TouchScreenKeyboard.autorotateToPortraitUpsideDown = value; return value; }).Wait();
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace UnityThreading.ThreadSafe
 				return Dispatcher.Main.Dispatch(() => UnityEngine.TouchScreenKeyboard.autorotateToLandscapeLeft).Wait<bool>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => { var o = value; UnityEngine.TouchScreenKeyboard.autorotateToLandscapeLeft = o; return o; }).Wait();
+				Dispatcher.Main.Dispatch(() => { UnityEngine.TouchScreenKeyboard.autorotateToLandscapeLeft = value; return value; }).Wait();
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace UnityThreading.ThreadSafe
 				return Dispatcher.Main.Dispatch(() => UnityEngine.TouchScreenKeyboard.autorotateToLandscapeRight).Wait<bool>();
 			}
 			set {
-				Dispatcher.Main.Dispatch(() => { var o = value; UnityEngine.TouchScreenKeyboard.autorotateToLandscapeRight = o; return o; }).Wait();
+				Dispatcher.Main.Dispatch(() => { UnityEngine.TouchScreenKeyboard.autorotateToLandscapeRight = value; return value; }).Wait();
 			}
 		}
 
