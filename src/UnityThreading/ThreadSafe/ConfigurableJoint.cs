@@ -671,85 +671,73 @@ namespace UnityThreading.ThreadSafe {
         public Component GetComponent(Type type) {
             return (Component)Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponent(type);
-                return r; 
+                return self.GetComponent(type); 
             }).Wait<UnityEngine.Component>();
         }
         public T GetComponent<T>() where T : global::UnityEngine.Component{
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponent<T>();
-                return r; 
+                return self.GetComponent<T>(); 
             }).Wait<T>();
         }
         public Component GetComponent(String type) {
             return (Component)Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponent(type);
-                return r; 
+                return self.GetComponent(type); 
             }).Wait<UnityEngine.Component>();
         }
         public Component GetComponentInChildren(Type t) {
             return (Component)Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponentInChildren(t);
-                return r; 
+                return self.GetComponentInChildren(t); 
             }).Wait<UnityEngine.Component>();
         }
         public T GetComponentInChildren<T>() where T : global::UnityEngine.Component{
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponentInChildren<T>();
-                return r; 
+                return self.GetComponentInChildren<T>(); 
             }).Wait<T>();
         }
         public UnityEngine.Component[] GetComponentsInChildren(Type t) {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponentsInChildren(t);
-                return r; 
+                return self.GetComponentsInChildren(t); 
             }).Wait<UnityEngine.Component[]>();
         }
         public UnityEngine.Component[] GetComponentsInChildren(Type t, Boolean includeInactive) {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponentsInChildren(t, includeInactive);
-                return r; 
+                return self.GetComponentsInChildren(t, includeInactive); 
             }).Wait<UnityEngine.Component[]>();
         }
         public T[] GetComponentsInChildren<T>(Boolean includeInactive) where T : global::UnityEngine.Component{
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponentsInChildren<T>(includeInactive);
-                return r; 
+                return self.GetComponentsInChildren<T>(includeInactive); 
             }).Wait<T[]>();
         }
         public T[] GetComponentsInChildren<T>() where T : global::UnityEngine.Component{
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponentsInChildren<T>();
-                return r; 
+                return self.GetComponentsInChildren<T>(); 
             }).Wait<T[]>();
         }
         public UnityEngine.Component[] GetComponents(Type type) {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponents(type);
-                return r; 
+                return self.GetComponents(type); 
             }).Wait<UnityEngine.Component[]>();
         }
         public T[] GetComponents<T>() where T : global::UnityEngine.Component{
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetComponents<T>();
-                return r; 
+                return self.GetComponents<T>(); 
             }).Wait<T[]>();
         }
         public Boolean CompareTag(String tag) {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.CompareTag(tag);
-                return r; 
+                return self.CompareTag(tag); 
             }).Wait<Boolean>();
         }
         public void SendMessageUpwards(String methodName, System.Object value, UnityEngine.SendMessageOptions options) {
@@ -827,29 +815,25 @@ namespace UnityThreading.ThreadSafe {
         public override Boolean Equals(System.Object o) {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.Equals(o is ConfigurableJoint other ? other.self : o);
-                return r; 
+                return self.Equals(o is ConfigurableJoint other ? other.self : o); 
             }).Wait<Boolean>();
         }
         public override Int32 GetHashCode() {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetHashCode();
-                return r; 
+                return self.GetHashCode(); 
             }).Wait<Int32>();
         }
         public Int32 GetInstanceID() {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.GetInstanceID();
-                return r; 
+                return self.GetInstanceID(); 
             }).Wait<Int32>();
         }
         public override System.String ToString() {
             return Dispatcher.Main.Dispatch(() =>
             {
-                var r = self.ToString();
-                return r; 
+                return self.ToString(); 
             }).Wait<System.String>();
         }
     }
