@@ -354,7 +354,7 @@ namespace UnityThreading.ThreadSafe {
             get {
                 return Dispatcher.Main.Dispatch(() =>
                 {
-                    return (Single)self.projectionDistance; 
+                    return self.projectionDistance; 
                 }).Wait<Single>();
             }
             set {
@@ -368,7 +368,7 @@ namespace UnityThreading.ThreadSafe {
             get {
                 return Dispatcher.Main.Dispatch(() =>
                 {
-                    return (Single)self.projectionAngle; 
+                    return self.projectionAngle; 
                 }).Wait<Single>();
             }
             set {
@@ -452,7 +452,7 @@ namespace UnityThreading.ThreadSafe {
             get {
                 return Dispatcher.Main.Dispatch(() =>
                 {
-                    return (Single)self.breakForce; 
+                    return self.breakForce; 
                 }).Wait<Single>();
             }
             set {
@@ -466,7 +466,7 @@ namespace UnityThreading.ThreadSafe {
             get {
                 return Dispatcher.Main.Dispatch(() =>
                 {
-                    return (Single)self.breakTorque; 
+                    return self.breakTorque; 
                 }).Wait<Single>();
             }
             set {
@@ -669,7 +669,7 @@ namespace UnityThreading.ThreadSafe {
             }
         }
         public Component GetComponent(Type type) {
-            return (Component)Dispatcher.Main.Dispatch(() =>
+            return Dispatcher.Main.Dispatch(() =>
             {
                 return self.GetComponent(type); 
             }).Wait<UnityEngine.Component>();
@@ -681,13 +681,13 @@ namespace UnityThreading.ThreadSafe {
             }).Wait<T>();
         }
         public Component GetComponent(String type) {
-            return (Component)Dispatcher.Main.Dispatch(() =>
+            return Dispatcher.Main.Dispatch(() =>
             {
                 return self.GetComponent(type); 
             }).Wait<UnityEngine.Component>();
         }
         public Component GetComponentInChildren(Type t) {
-            return (Component)Dispatcher.Main.Dispatch(() =>
+            return Dispatcher.Main.Dispatch(() =>
             {
                 return self.GetComponentInChildren(t); 
             }).Wait<UnityEngine.Component>();
