@@ -227,96 +227,84 @@ namespace UnityThreading.ThreadSafe
 		#region methods
 		public new Component GetComponent(System.Type type) {
 			Component result = Dispatcher.Main.Dispatch(() => {
-				UnityEngine.Component __result = self.GetComponent(type);
-				return __result;
+				return self.GetComponent(type);
 			}).Wait<UnityEngine.Component>();
 			return result;
 		}
 	
 		public new T GetComponent<T>() where T:UnityEngine.Component {
 			T result = Dispatcher.Main.Dispatch(() => {
-				T __result = self.GetComponent<T>();
-				return __result;
+				return self.GetComponent<T>();
 			}).Wait<T>();
 			return result;
 		}
 	
 		public new Component GetComponent(string type) {
 			Component result = Dispatcher.Main.Dispatch(() => {
-				UnityEngine.Component __result = self.GetComponent(type);
-				return __result;
+				return self.GetComponent(type);
 			}).Wait<UnityEngine.Component>();
 			return result;
 		}
 	
 		public new Component GetComponentInChildren(System.Type t) {
 			Component result = Dispatcher.Main.Dispatch(() => {
-				UnityEngine.Component __result = self.GetComponentInChildren(t);
-				return __result;
+				return self.GetComponentInChildren(t);
 			}).Wait<UnityEngine.Component>();
 			return result;
 		}
 	
 		public new T GetComponentInChildren<T>() where T:UnityEngine.Component {
 			T result = Dispatcher.Main.Dispatch(() => {
-				T __result = self.GetComponentInChildren<T>();
-				return __result;
+				return self.GetComponentInChildren<T>();
 			}).Wait<T>();
 			return result;
 		}
 	
 		public new UnityEngine.Component[] GetComponentsInChildren(System.Type t) {
 			UnityEngine.Component[] result = Dispatcher.Main.Dispatch(() => {
-				UnityEngine.Component[] __result = self.GetComponentsInChildren(t);
-				return __result;
+				return self.GetComponentsInChildren(t);
 			}).Wait<UnityEngine.Component[]>();
 			return result;
 		}
 	
 		public new UnityEngine.Component[] GetComponentsInChildren(System.Type t, bool includeInactive) {
 			UnityEngine.Component[] result = Dispatcher.Main.Dispatch(() => {
-				UnityEngine.Component[] __result = self.GetComponentsInChildren(t, includeInactive);
-				return __result;
+				return self.GetComponentsInChildren(t, includeInactive);
 			}).Wait<UnityEngine.Component[]>();
 			return result;
 		}
 	
 		public new T[] GetComponentsInChildren<T>(bool includeInactive) where T:UnityEngine.Component {
 			T[] result = Dispatcher.Main.Dispatch(() => {
-				T[] __result = self.GetComponentsInChildren<T>(includeInactive);
-				return __result;
+				return self.GetComponentsInChildren<T>(includeInactive);
 			}).Wait<T[]>();
 			return result;
 		}
 	
 		public new T[] GetComponentsInChildren<T>() where T:UnityEngine.Component {
 			T[] result = Dispatcher.Main.Dispatch(() => {
-				T[] __result = self.GetComponentsInChildren<T>();
-				return __result;
+				return self.GetComponentsInChildren<T>();
 			}).Wait<T[]>();
 			return result;
 		}
 	
 		public new UnityEngine.Component[] GetComponents(System.Type type) {
 			UnityEngine.Component[] result = Dispatcher.Main.Dispatch(() => {
-				UnityEngine.Component[] __result = self.GetComponents(type);
-				return __result;
+				return self.GetComponents(type);
 			}).Wait<UnityEngine.Component[]>();
 			return result;
 		}
 	
 		public new T[] GetComponents<T>() where T:UnityEngine.Component {
 			T[] result = Dispatcher.Main.Dispatch(() => {
-				T[] __result = self.GetComponents<T>();
-				return __result;
+				return self.GetComponents<T>();
 			}).Wait<T[]>();
 			return result;
 		}
 	
 		public new bool CompareTag(string tag) {
 			bool result = Dispatcher.Main.Dispatch(() => {
-				bool __result = self.CompareTag(tag);
-				return __result;
+				return self.CompareTag(tag);
 			}).Wait<bool>();
 			return result;
 		}
@@ -395,32 +383,28 @@ namespace UnityThreading.ThreadSafe
 	
 		public override bool Equals(System.Object o) {
 			bool result = Dispatcher.Main.Dispatch(() => {
-				bool __result = self.Equals(o is OcclusionArea other ? other.self : o);
-				return __result;
+				return self.Equals(o is OcclusionArea other ? other.self : o);
 			}).Wait<bool>();
 			return result;
 		}
 	
 		public override int GetHashCode() {
 			int result = Dispatcher.Main.Dispatch(() => {
-				int __result = self.GetHashCode();
-				return __result;
+				return self.GetHashCode();
 			}).Wait<int>();
 			return result;
 		}
 	
 		public new int GetInstanceID() {
 			int result = Dispatcher.Main.Dispatch(() => {
-				int __result = self.GetInstanceID();
-				return __result;
+				return self.GetInstanceID();
 			}).Wait<int>();
 			return result;
 		}
 	
 		public override string ToString() {
 			string result = Dispatcher.Main.Dispatch(() => {
-				string __result = self.ToString();
-				return __result;
+				return self.ToString();
 			}).Wait<string>();
 			return result;
 		}
