@@ -312,7 +312,7 @@ namespace UnityThreading.ThreadSafe {
 		{
 			UnityEngine.RaycastHit storage_hitInfo = default(UnityEngine.RaycastHit);
 
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			var result = 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				UnityEngine.RaycastHit hit;
 				var returnValue = self.Raycast(ray, out hit, distance);
@@ -322,7 +322,7 @@ namespace UnityThreading.ThreadSafe {
 			;
 
 			hitInfo = storage_hitInfo;
-			return storage_returnValue;
+			return result;
 		}
 		public Component GetComponent (global::System.Type type) 
 		{
