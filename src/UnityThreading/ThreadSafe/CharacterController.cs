@@ -278,35 +278,32 @@ namespace UnityThreading.ThreadSafe {
 
 		public bool SimpleMove (UnityEngine.Vector3 speed) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.SimpleMove(speed);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public UnityEngine.CollisionFlags Move (UnityEngine.Vector3 motion) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.Move(motion);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public UnityEngine.Vector3 ClosestPointOnBounds (UnityEngine.Vector3 position) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.ClosestPointOnBounds(position);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 		public bool Raycast (UnityEngine.Ray ray, out UnityEngine.RaycastHit hitInfo, float distance) 
 		{
@@ -326,132 +323,120 @@ namespace UnityThreading.ThreadSafe {
 		}
 		public Component GetComponent (global::System.Type type) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponent(type);
 				return returnValue;
 			}).Wait()
 			;
-			return (Component) storage_returnValue;
 		}
 
 		public T GetComponent<T>() where T:UnityEngine.Component 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponent<T>();
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public Component GetComponent (string type) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponent(type);
 				return returnValue;
 			}).Wait()
 			;
-			return (Component) storage_returnValue;
 		}
 		public Component GetComponentInChildren (global::System.Type t) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentInChildren(t);
 				return returnValue;
 			}).Wait()
 			;
-			return (Component) storage_returnValue;
 		}
 
 		public T GetComponentInChildren<T>() where T:UnityEngine.Component 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentInChildren<T>();
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public UnityEngine.Component[] GetComponentsInChildren (global::System.Type t) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentsInChildren(t);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public UnityEngine.Component[] GetComponentsInChildren (global::System.Type t, bool includeInactive) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentsInChildren(t, includeInactive);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public T[] GetComponentsInChildren<T>(bool includeInactive) where T:UnityEngine.Component 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentsInChildren<T>(includeInactive);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public T[] GetComponentsInChildren<T>() where T:UnityEngine.Component 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentsInChildren<T>();
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 		public UnityEngine.Component[] GetComponents (global::System.Type type) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponents(type);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public T[] GetComponents<T>() where T:UnityEngine.Component 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponents<T>();
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public bool CompareTag (string tag) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.CompareTag(tag);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public void SendMessageUpwards (string methodName, object value, UnityEngine.SendMessageOptions options) 
@@ -563,46 +548,42 @@ namespace UnityThreading.ThreadSafe {
 		}
 		public override bool Equals (object o) 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.Equals(o is CharacterController other ? other.self : o);
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public override int GetHashCode () 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetHashCode();
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public int GetInstanceID () 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetInstanceID();
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 
 		public override string ToString () 
 		{
-			var storage_returnValue = 		Dispatcher.Main.Dispatch(() => 
+			return 		Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.ToString();
 				return returnValue;
 			}).Wait()
 			;
-			return storage_returnValue;
 		}
 	}
 }
