@@ -278,7 +278,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public bool SimpleMove (UnityEngine.Vector3 speed) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.SimpleMove(speed);
 				return returnValue;
@@ -288,7 +288,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public UnityEngine.CollisionFlags Move (UnityEngine.Vector3 motion) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.Move(motion);
 				return returnValue;
@@ -298,7 +298,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public UnityEngine.Vector3 ClosestPointOnBounds (UnityEngine.Vector3 position) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.ClosestPointOnBounds(position);
 				return returnValue;
@@ -309,11 +309,9 @@ namespace UnityThreading.ThreadSafe {
 		{
 			UnityEngine.RaycastHit storage_hitInfo = default(UnityEngine.RaycastHit);
 
-			var result = 		Dispatcher.Main.Dispatch(() => 
+			var result = Dispatcher.Main.Dispatch(() => 
 			{ 
-				UnityEngine.RaycastHit hit;
-				var returnValue = self.Raycast(ray, out hit, distance);
-				storage_hitInfo = hit;
+				var returnValue = self.Raycast(ray, out storage_hitInfo, distance);
 				return returnValue;
 			}).Wait()
 			;
@@ -323,7 +321,7 @@ namespace UnityThreading.ThreadSafe {
 		}
 		public Component GetComponent (global::System.Type type) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponent(type);
 				return returnValue;
@@ -333,7 +331,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public T GetComponent<T>() where T:UnityEngine.Component 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponent<T>();
 				return returnValue;
@@ -343,7 +341,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public Component GetComponent (string type) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponent(type);
 				return returnValue;
@@ -352,7 +350,7 @@ namespace UnityThreading.ThreadSafe {
 		}
 		public Component GetComponentInChildren (global::System.Type t) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentInChildren(t);
 				return returnValue;
@@ -362,7 +360,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public T GetComponentInChildren<T>() where T:UnityEngine.Component 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentInChildren<T>();
 				return returnValue;
@@ -372,7 +370,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public UnityEngine.Component[] GetComponentsInChildren (global::System.Type t) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentsInChildren(t);
 				return returnValue;
@@ -382,7 +380,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public UnityEngine.Component[] GetComponentsInChildren (global::System.Type t, bool includeInactive) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentsInChildren(t, includeInactive);
 				return returnValue;
@@ -392,7 +390,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public T[] GetComponentsInChildren<T>(bool includeInactive) where T:UnityEngine.Component 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentsInChildren<T>(includeInactive);
 				return returnValue;
@@ -402,7 +400,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public T[] GetComponentsInChildren<T>() where T:UnityEngine.Component 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponentsInChildren<T>();
 				return returnValue;
@@ -411,7 +409,7 @@ namespace UnityThreading.ThreadSafe {
 		}
 		public UnityEngine.Component[] GetComponents (global::System.Type type) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponents(type);
 				return returnValue;
@@ -421,7 +419,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public T[] GetComponents<T>() where T:UnityEngine.Component 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetComponents<T>();
 				return returnValue;
@@ -431,7 +429,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public bool CompareTag (string tag) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.CompareTag(tag);
 				return returnValue;
@@ -548,7 +546,7 @@ namespace UnityThreading.ThreadSafe {
 		}
 		public override bool Equals (object o) 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.Equals(o is CharacterController other ? other.self : o);
 				return returnValue;
@@ -558,7 +556,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public override int GetHashCode () 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetHashCode();
 				return returnValue;
@@ -568,7 +566,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public int GetInstanceID () 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.GetInstanceID();
 				return returnValue;
@@ -578,7 +576,7 @@ namespace UnityThreading.ThreadSafe {
 
 		public override string ToString () 
 		{
-			return 		Dispatcher.Main.Dispatch(() => 
+			return Dispatcher.Main.Dispatch(() => 
 			{ 
 				var returnValue = self.ToString();
 				return returnValue;
