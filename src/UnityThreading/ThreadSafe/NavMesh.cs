@@ -5,7 +5,7 @@ namespace UnityThreading.ThreadSafe
 {
 	public class NavMesh
 	{
-		protected new UnityEngine.NavMesh self;
+		protected UnityEngine.NavMesh self;
 
 		#region static methods
 		public static bool Raycast(Vector3 sourcePosition, Vector3 targetPosition, out NavMeshHit hit, int passableMask) {
@@ -126,7 +126,7 @@ namespace UnityThreading.ThreadSafe
 			return result;
 		}
 	
-		public new int GetInstanceID() {
+		public int GetInstanceID() {
 			int result = Dispatcher.Main.Dispatch(() => {
 				return self.GetInstanceID();
 			}).Wait<int>();

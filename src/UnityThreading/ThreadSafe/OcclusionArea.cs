@@ -5,7 +5,7 @@ namespace UnityThreading.ThreadSafe
 {
 	public class OcclusionArea
 	{
-		protected new UnityEngine.OcclusionArea self;
+		protected UnityEngine.OcclusionArea self;
 
 		public OcclusionArea(UnityEngine.OcclusionArea self)
 		{
@@ -225,157 +225,157 @@ namespace UnityThreading.ThreadSafe
 		#endregion
 	
 		#region methods
-		public new Component GetComponent(System.Type type) {
+		public Component GetComponent(System.Type type) {
 			Component result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponent(type);
 			}).Wait<UnityEngine.Component>();
 			return result;
 		}
 	
-		public new T GetComponent<T>() where T:UnityEngine.Component {
+		public T GetComponent<T>() where T:UnityEngine.Component {
 			T result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponent<T>();
 			}).Wait<T>();
 			return result;
 		}
 	
-		public new Component GetComponent(string type) {
+		public Component GetComponent(string type) {
 			Component result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponent(type);
 			}).Wait<UnityEngine.Component>();
 			return result;
 		}
 	
-		public new Component GetComponentInChildren(System.Type t) {
+		public Component GetComponentInChildren(System.Type t) {
 			Component result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponentInChildren(t);
 			}).Wait<UnityEngine.Component>();
 			return result;
 		}
 	
-		public new T GetComponentInChildren<T>() where T:UnityEngine.Component {
+		public T GetComponentInChildren<T>() where T:UnityEngine.Component {
 			T result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponentInChildren<T>();
 			}).Wait<T>();
 			return result;
 		}
 	
-		public new UnityEngine.Component[] GetComponentsInChildren(System.Type t) {
+		public UnityEngine.Component[] GetComponentsInChildren(System.Type t) {
 			UnityEngine.Component[] result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponentsInChildren(t);
 			}).Wait<UnityEngine.Component[]>();
 			return result;
 		}
 	
-		public new UnityEngine.Component[] GetComponentsInChildren(System.Type t, bool includeInactive) {
+		public UnityEngine.Component[] GetComponentsInChildren(System.Type t, bool includeInactive) {
 			UnityEngine.Component[] result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponentsInChildren(t, includeInactive);
 			}).Wait<UnityEngine.Component[]>();
 			return result;
 		}
 	
-		public new T[] GetComponentsInChildren<T>(bool includeInactive) where T:UnityEngine.Component {
+		public T[] GetComponentsInChildren<T>(bool includeInactive) where T:UnityEngine.Component {
 			T[] result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponentsInChildren<T>(includeInactive);
 			}).Wait<T[]>();
 			return result;
 		}
 	
-		public new T[] GetComponentsInChildren<T>() where T:UnityEngine.Component {
+		public T[] GetComponentsInChildren<T>() where T:UnityEngine.Component {
 			T[] result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponentsInChildren<T>();
 			}).Wait<T[]>();
 			return result;
 		}
 	
-		public new UnityEngine.Component[] GetComponents(System.Type type) {
+		public UnityEngine.Component[] GetComponents(System.Type type) {
 			UnityEngine.Component[] result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponents(type);
 			}).Wait<UnityEngine.Component[]>();
 			return result;
 		}
 	
-		public new T[] GetComponents<T>() where T:UnityEngine.Component {
+		public T[] GetComponents<T>() where T:UnityEngine.Component {
 			T[] result = Dispatcher.Main.Dispatch(() => {
 				return self.GetComponents<T>();
 			}).Wait<T[]>();
 			return result;
 		}
 	
-		public new bool CompareTag(string tag) {
+		public bool CompareTag(string tag) {
 			bool result = Dispatcher.Main.Dispatch(() => {
 				return self.CompareTag(tag);
 			}).Wait<bool>();
 			return result;
 		}
 	
-		public new void SendMessageUpwards(string methodName, System.Object value, SendMessageOptions options) {
+		public void SendMessageUpwards(string methodName, System.Object value, SendMessageOptions options) {
 			Dispatcher.Main.Dispatch(() => {
 				self.SendMessageUpwards(methodName, value, options);
 			}).Wait();
 		}
 	
-		public new void SendMessageUpwards(string methodName, System.Object value) {
+		public void SendMessageUpwards(string methodName, System.Object value) {
 			Dispatcher.Main.Dispatch(() => {
 				self.SendMessageUpwards(methodName, value);
 			}).Wait();
 		}
 	
-		public new void SendMessageUpwards(string methodName) {
+		public void SendMessageUpwards(string methodName) {
 			Dispatcher.Main.Dispatch(() => {
 				self.SendMessageUpwards(methodName);
 			}).Wait();
 		}
 	
-		public new void SendMessageUpwards(string methodName, SendMessageOptions options) {
+		public void SendMessageUpwards(string methodName, SendMessageOptions options) {
 			Dispatcher.Main.Dispatch(() => {
 				self.SendMessageUpwards(methodName, options);
 			}).Wait();
 		}
 	
-		public new void SendMessage(string methodName, System.Object value, SendMessageOptions options) {
+		public void SendMessage(string methodName, System.Object value, SendMessageOptions options) {
 			Dispatcher.Main.Dispatch(() => {
 				self.SendMessage(methodName, value, options);
 			}).Wait();
 		}
 	
-		public new void SendMessage(string methodName, System.Object value) {
+		public void SendMessage(string methodName, System.Object value) {
 			Dispatcher.Main.Dispatch(() => {
 				self.SendMessage(methodName, value);
 			}).Wait();
 		}
 	
-		public new void SendMessage(string methodName) {
+		public void SendMessage(string methodName) {
 			Dispatcher.Main.Dispatch(() => {
 				self.SendMessage(methodName);
 			}).Wait();
 		}
 	
-		public new void SendMessage(string methodName, SendMessageOptions options) {
+		public void SendMessage(string methodName, SendMessageOptions options) {
 			Dispatcher.Main.Dispatch(() => {
 				self.SendMessage(methodName, options);
 			}).Wait();
 		}
 	
-		public new void BroadcastMessage(string methodName, System.Object parameter, SendMessageOptions options) {
+		public void BroadcastMessage(string methodName, System.Object parameter, SendMessageOptions options) {
 			Dispatcher.Main.Dispatch(() => {
 				self.BroadcastMessage(methodName, parameter, options);
 			}).Wait();
 		}
 	
-		public new void BroadcastMessage(string methodName, System.Object parameter) {
+		public void BroadcastMessage(string methodName, System.Object parameter) {
 			Dispatcher.Main.Dispatch(() => {
 				self.BroadcastMessage(methodName, parameter);
 			}).Wait();
 		}
 	
-		public new void BroadcastMessage(string methodName) {
+		public void BroadcastMessage(string methodName) {
 			Dispatcher.Main.Dispatch(() => {
 				self.BroadcastMessage(methodName);
 			}).Wait();
 		}
 	
-		public new void BroadcastMessage(string methodName, SendMessageOptions options) {
+		public void BroadcastMessage(string methodName, SendMessageOptions options) {
 			Dispatcher.Main.Dispatch(() => {
 				self.BroadcastMessage(methodName, options);
 			}).Wait();
@@ -395,7 +395,7 @@ namespace UnityThreading.ThreadSafe
 			return result;
 		}
 	
-		public new int GetInstanceID() {
+		public int GetInstanceID() {
 			int result = Dispatcher.Main.Dispatch(() => {
 				return self.GetInstanceID();
 			}).Wait<int>();
