@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityThreading;
-using UnityThreading.Tasks;
 using Debug = UnityEngine.Debug;
 
 namespace UnityThreading.ThreadSafe {
